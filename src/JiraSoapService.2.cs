@@ -1,5 +1,6 @@
 #pragma warning disable 1591
 
+namespace outlook2jira {
 public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
     /// <summary>
     /// The request namespace is the one the server expects on the call element. The response
@@ -62,13 +63,13 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     private void OngetPermissionSchemesOperationCompleted(object arg) {
         // If no handler is attached when the call completes, both the result and any Error are
         // dropped and the failure goes unnoticed.
-        if ((this.getPermissionSchemesCompleted != null)) {
+        if ((this.getPermissionSchemesCompletedEvent != null)) {
             // InvokeAsync always hands this callback an InvokeCompletedEventArgs, so the cast
             // holds for every completion it posts.
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // Error and Cancelled are forwarded unchanged, and Results is passed even when Error
             // is set. Handlers should check Error before reading the result.
-            this.getPermissionSchemesCompleted(this, new getPermissionSchemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getPermissionSchemesCompletedEvent(this, new getPermissionSchemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -106,9 +107,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetAllPermissionsOperationCompleted(object arg) {
-        if ((this.getAllPermissionsCompleted != null)) {
+        if ((this.getAllPermissionsCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getAllPermissionsCompleted(this, new getAllPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAllPermissionsCompletedEvent(this, new getAllPermissionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -152,9 +153,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OncreatePermissionSchemeOperationCompleted(object arg) {
-        if ((this.createPermissionSchemeCompleted != null)) {
+        if ((this.createPermissionSchemeCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.createPermissionSchemeCompleted(this, new createPermissionSchemeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createPermissionSchemeCompletedEvent(this, new createPermissionSchemeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -203,9 +204,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnaddPermissionToOperationCompleted(object arg) {
-        if ((this.addPermissionToCompleted != null)) {
+        if ((this.addPermissionToCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addPermissionToCompleted(this, new addPermissionToCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addPermissionToCompletedEvent(this, new addPermissionToCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -252,9 +253,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OndeletePermissionFromOperationCompleted(object arg) {
-        if ((this.deletePermissionFromCompleted != null)) {
+        if ((this.deletePermissionFromCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.deletePermissionFromCompleted(this, new deletePermissionFromCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deletePermissionFromCompletedEvent(this, new deletePermissionFromCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -291,11 +292,11 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OndeletePermissionSchemeOperationCompleted(object arg) {
-        if ((this.deletePermissionSchemeCompleted != null)) {
+        if ((this.deletePermissionSchemeCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
             // A void operation uses plain AsyncCompletedEventArgs, so there is no result. Only
             // Error and Cancelled report the outcome.
-            this.deletePermissionSchemeCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.deletePermissionSchemeCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -343,9 +344,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OncreateIssueWithSecurityLevelOperationCompleted(object arg) {
-        if ((this.createIssueWithSecurityLevelCompleted != null)) {
+        if ((this.createIssueWithSecurityLevelCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.createIssueWithSecurityLevelCompleted(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.createIssueWithSecurityLevelCompletedEvent(this, new createIssueWithSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -396,9 +397,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnaddAttachmentsToIssueOperationCompleted(object arg) {
-        if ((this.addAttachmentsToIssueCompleted != null)) {
+        if ((this.addAttachmentsToIssueCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addAttachmentsToIssueCompleted(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addAttachmentsToIssueCompletedEvent(this, new addAttachmentsToIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -437,9 +438,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetAttachmentsFromIssueOperationCompleted(object arg) {
-        if ((this.getAttachmentsFromIssueCompleted != null)) {
+        if ((this.getAttachmentsFromIssueCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getAttachmentsFromIssueCompleted(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getAttachmentsFromIssueCompletedEvent(this, new getAttachmentsFromIssueCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -481,9 +482,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnhasPermissionToEditCommentOperationCompleted(object arg) {
-        if ((this.hasPermissionToEditCommentCompleted != null)) {
+        if ((this.hasPermissionToEditCommentCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.hasPermissionToEditCommentCompleted(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.hasPermissionToEditCommentCompletedEvent(this, new hasPermissionToEditCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -524,9 +525,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OneditCommentOperationCompleted(object arg) {
-        if ((this.editCommentCompleted != null)) {
+        if ((this.bx != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.editCommentCompleted(this, new editCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.bx(this, new editCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -570,9 +571,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetFieldsForActionOperationCompleted(object arg) {
-        if ((this.getFieldsForActionCompleted != null)) {
+        if ((this.bz != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getFieldsForActionCompleted(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.bz(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -620,9 +621,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnprogressWorkflowActionOperationCompleted(object arg) {
-        if ((this.progressWorkflowActionCompleted != null)) {
+        if ((this.ca != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.progressWorkflowActionCompleted(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.ca(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -663,9 +664,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetIssueByIdOperationCompleted(object arg) {
-        if ((this.getIssueByIdCompleted != null)) {
+        if ((this.cb != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.getIssueByIdCompleted(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.cb(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -711,9 +712,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnaddWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-        if ((this.addWorklogWithNewRemainingEstimateCompleted != null)) {
+        if ((this.cc != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.addWorklogWithNewRemainingEstimateCompleted(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.cc(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -747,4 +748,5 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
         // Forwards a null userState, the same as the other two-argument overloads.
         this.addWorklogAndAutoAdjustRemainingEstimateAsync(in0, in1, in2, null);
     }
+}
 }

@@ -1,4 +1,4 @@
-namespace JiraSoap {
+namespace outlook2jira {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -7,6 +7,7 @@ namespace JiraSoap {
     
     public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
+        private getConfigurationCompletedEventHandler r;
         /// <summary>
         /// Subscribers to completion of the asynchronous getConfiguration call. Add and remove use
         /// a lock-free compare-and-swap loop on one shared field, so threads can subscribe and
@@ -58,6 +59,7 @@ namespace JiraSoap {
             }
         }
         
+        private createProjectCompletedEventHandler s;
         /// <summary>
         /// Completion of createProject. This uses the same accessor pattern as
         /// getConfigurationCompleted but its own field, so handlers for different calls never share
@@ -90,6 +92,7 @@ namespace JiraSoap {
             }
         }
         
+        private updateProjectCompletedEventHandler u;
         /// <summary>
         /// Completion of updateProject. The add and remove accessors must keep targeting the same
         /// field.
@@ -117,6 +120,7 @@ namespace JiraSoap {
             }
         }
         
+        private getProjectByKeyCompletedEventHandler v;
         /// <summary>
         /// Completion of getProjectByKey. Its field is separate from the one behind
         /// getProjectByIdCompleted, so subscribing to one does not notify on the other.
@@ -144,6 +148,7 @@ namespace JiraSoap {
             }
         }
         
+        private removeAllRoleActorsByProjectCompletedEventHandler w;
         /// <summary>
         /// Completion of removeAllRoleActorsByProject. This uses the same lock-free subscription as
         /// the other completion events.
@@ -173,6 +178,7 @@ namespace JiraSoap {
             }
         }
         
+        private getPrioritiesCompletedEventHandler x;
         /// <summary>
         /// Completion of getPriorities. Duplicate subscriptions are kept, and each one runs once
         /// per notification.
@@ -200,6 +206,7 @@ namespace JiraSoap {
             }
         }
         
+        private getResolutionsCompletedEventHandler y;
         /// <summary>
         /// Completion of getResolutions, on its own field.
         /// </summary>
@@ -226,6 +233,7 @@ namespace JiraSoap {
             }
         }
         
+        private getIssueTypesCompletedEventHandler z;
         /// <summary>
         /// Completion of getIssueTypes. Its field is separate from the one behind
         /// getIssueTypesForProjectCompleted.
@@ -253,6 +261,7 @@ namespace JiraSoap {
             }
         }
         
+        private getStatusesCompletedEventHandler aa;
         /// <summary>
         /// Completion of getStatuses. This uses the same compare-and-swap accessors.
         /// </summary>
@@ -281,6 +290,7 @@ namespace JiraSoap {
             }
         }
         
+        private getIssueTypesForProjectCompletedEventHandler ab;
         /// <summary>
         /// Completion of getIssueTypesForProject. It does not share a field with
         /// getIssueTypesCompleted.
@@ -308,6 +318,7 @@ namespace JiraSoap {
             }
         }
         
+        private getProjectRolesCompletedEventHandler ac;
         /// <summary>
         /// Completion of getProjectRoles. This event is distinct from getProjectRoleCompleted, and
         /// each has its own field.
@@ -335,6 +346,7 @@ namespace JiraSoap {
             }
         }
         
+        private getProjectRoleCompletedEventHandler ad;
         /// <summary>
         /// Completion of getProjectRole, for a single role.
         /// </summary>
@@ -361,6 +373,7 @@ namespace JiraSoap {
             }
         }
         
+        private getProjectRoleActorsCompletedEventHandler ae;
         /// <summary>
         /// Completion of getProjectRoleActors. This uses the same accessor pattern.
         /// </summary>
@@ -387,6 +400,7 @@ namespace JiraSoap {
             }
         }
         
+        private getDefaultRoleActorsCompletedEventHandler af;
         /// <summary>
         /// Completion of getDefaultRoleActors, on its own field.
         /// </summary>
@@ -413,6 +427,7 @@ namespace JiraSoap {
             }
         }
         
+        private removeAllRoleActorsByNameAndTypeCompletedEventHandler ag;
         /// <summary>
         /// Completion of removeAllRoleActorsByNameAndType. Its field is separate from the one
         /// behind removeAllRoleActorsByProjectCompleted.
@@ -440,6 +455,7 @@ namespace JiraSoap {
             }
         }
         
+        private deleteProjectRoleCompletedEventHandler ah;
         /// <summary>
         /// Completion of deleteProjectRole.
         /// </summary>
@@ -468,6 +484,7 @@ namespace JiraSoap {
             }
         }
         
+        private updateProjectRoleCompletedEventHandler ai;
         /// <summary>
         /// Completion of updateProjectRole.
         /// </summary>
@@ -494,6 +511,7 @@ namespace JiraSoap {
             }
         }
         
+        private createProjectRoleCompletedEventHandler aj;
         /// <summary>
         /// Completion of createProjectRole.
         /// </summary>
@@ -520,6 +538,7 @@ namespace JiraSoap {
             }
         }
         
+        private isProjectRoleNameUniqueCompletedEventHandler ak;
         /// <summary>
         /// Completion of isProjectRoleNameUnique. This uses the same lock-free subscription.
         /// </summary>
@@ -546,6 +565,7 @@ namespace JiraSoap {
             }
         }
         
+        private addActorsToProjectRoleCompletedEventHandler al;
         /// <summary>
         /// Completion of addActorsToProjectRole. Its field is separate from the one used for
         /// default actors.
@@ -573,6 +593,7 @@ namespace JiraSoap {
             }
         }
         
+        private removeActorsFromProjectRoleCompletedEventHandler am;
         /// <summary>
         /// Completion of removeActorsFromProjectRole.
         /// </summary>
@@ -599,6 +620,7 @@ namespace JiraSoap {
             }
         }
         
+        private addDefaultActorsToProjectRoleCompletedEventHandler an;
         /// <summary>
         /// Completion of addDefaultActorsToProjectRole.
         /// </summary>
@@ -625,6 +647,7 @@ namespace JiraSoap {
             }
         }
         
+        private removeDefaultActorsFromProjectRoleCompletedEventHandler ao;
         /// <summary>
         /// Completion of removeDefaultActorsFromProjectRole.
         /// </summary>
@@ -651,6 +674,7 @@ namespace JiraSoap {
             }
         }
         
+        private getAssociatedNotificationSchemesCompletedEventHandler ap;
         /// <summary>
         /// Completion of getAssociatedNotificationSchemes, on its own field.
         /// </summary>
@@ -677,6 +701,7 @@ namespace JiraSoap {
             }
         }
         
+        private getAssociatedPermissionSchemesCompletedEventHandler aq;
         /// <summary>
         /// Completion of getAssociatedPermissionSchemes, on its own field.
         /// </summary>
@@ -703,6 +728,7 @@ namespace JiraSoap {
             }
         }
         
+        private deleteProjectCompletedEventHandler ar;
         /// <summary>
         /// Completion of deleteProject. The add and remove accessors must keep using the same
         /// field.
@@ -730,6 +756,7 @@ namespace JiraSoap {
             }
         }
         
+        private getProjectByIdCompletedEventHandler at;
         /// <summary>
         /// Completion of getProjectById. Its field is separate from the one behind
         /// getProjectByKeyCompleted.
@@ -757,6 +784,7 @@ namespace JiraSoap {
             }
         }
         
+        private getCustomFieldsCompletedEventHandler au;
         /// <summary>
         /// Completion of getCustomFields. This uses the same compare-and-swap accessors as every
         /// other completion event here.

@@ -1,4 +1,4 @@
-namespace Atlassian.Jira.Remote {
+namespace outlook2jira {
     using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
@@ -8,9 +8,6 @@ namespace Atlassian.Jira.Remote {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="http://localhost:6060/rpc/soap/jirasoapservice-v2")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteRoleActor))]
@@ -20,9 +17,9 @@ namespace Atlassian.Jira.Remote {
     public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OngetCommentsOperationCompleted(object arg) {
-            if ((this.getCommentsCompleted != null)) {
+            if ((this.getCommentsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getCommentsCompleted(this, new getCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCommentsCompletedEvent(this, new getCommentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -62,9 +59,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetFavouriteFiltersOperationCompleted(object arg) {
-            if ((this.getFavouriteFiltersCompleted != null)) {
+            if ((this.getFavouriteFiltersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFavouriteFiltersCompleted(this, new getFavouriteFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFavouriteFiltersCompletedEvent(this, new getFavouriteFiltersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +104,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnreleaseVersionOperationCompleted(object arg) {
-            if ((this.releaseVersionCompleted != null)) {
+            if ((this.releaseVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.releaseVersionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.releaseVersionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -155,9 +152,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnarchiveVersionOperationCompleted(object arg) {
-            if ((this.archiveVersionCompleted != null)) {
+            if ((this.archiveVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.archiveVersionCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.archiveVersionCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -200,9 +197,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetFieldsForEditOperationCompleted(object arg) {
-            if ((this.getFieldsForEditCompleted != null)) {
+            if ((this.getFieldsForEditCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getFieldsForEditCompleted(this, new getFieldsForEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getFieldsForEditCompletedEvent(this, new getFieldsForEditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -245,9 +242,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetSubTaskIssueTypesForProjectOperationCompleted(object arg) {
-            if ((this.getSubTaskIssueTypesForProjectCompleted != null)) {
+            if ((this.getSubTaskIssueTypesForProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSubTaskIssueTypesForProjectCompleted(this, new getSubTaskIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubTaskIssueTypesForProjectCompletedEvent(this, new getSubTaskIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -290,9 +287,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnaddUserToGroupOperationCompleted(object arg) {
-            if ((this.addUserToGroupCompleted != null)) {
+            if ((this.addUserToGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addUserToGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserToGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -335,9 +332,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnremoveUserFromGroupOperationCompleted(object arg) {
-            if ((this.removeUserFromGroupCompleted != null)) {
+            if ((this.removeUserFromGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.removeUserFromGroupCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeUserFromGroupCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -380,9 +377,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetSecurityLevelOperationCompleted(object arg) {
-            if ((this.getSecurityLevelCompleted != null)) {
+            if ((this.getSecurityLevelCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSecurityLevelCompleted(this, new getSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSecurityLevelCompletedEvent(this, new getSecurityLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +419,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnlogoutOperationCompleted(object arg) {
-            if ((this.logoutCompleted != null)) {
+            if ((this.logoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.logoutCompleted(this, new logoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.logoutCompletedEvent(this, new logoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -467,9 +464,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnaddCommentOperationCompleted(object arg) {
-            if ((this.addCommentCompleted != null)) {
+            if ((this.addCommentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addCommentCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addCommentCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -512,9 +509,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetProjectWithSchemesByIdOperationCompleted(object arg) {
-            if ((this.getProjectWithSchemesByIdCompleted != null)) {
+            if ((this.getProjectWithSchemesByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectWithSchemesByIdCompleted(this, new getProjectWithSchemesByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectWithSchemesByIdCompletedEvent(this, new getProjectWithSchemesByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -557,9 +554,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetSecurityLevelsOperationCompleted(object arg) {
-            if ((this.getSecurityLevelsCompleted != null)) {
+            if ((this.getSecurityLevelsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getSecurityLevelsCompleted(this, new getSecurityLevelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSecurityLevelsCompletedEvent(this, new getSecurityLevelsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +602,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetProjectAvatarsOperationCompleted(object arg) {
-            if ((this.getProjectAvatarsCompleted != null)) {
+            if ((this.getProjectAvatarsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectAvatarsCompleted(this, new getProjectAvatarsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectAvatarsCompletedEvent(this, new getProjectAvatarsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -650,9 +647,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OnsetProjectAvatarOperationCompleted(object arg) {
-            if ((this.setProjectAvatarCompleted != null)) {
+            if ((this.setProjectAvatarCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.setProjectAvatarCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setProjectAvatarCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -695,9 +692,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetProjectAvatarOperationCompleted(object arg) {
-            if ((this.getProjectAvatarCompleted != null)) {
+            if ((this.getProjectAvatarCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectAvatarCompleted(this, new getProjectAvatarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectAvatarCompletedEvent(this, new getProjectAvatarCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -737,9 +734,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OndeleteProjectAvatarOperationCompleted(object arg) {
-            if ((this.deleteProjectAvatarCompleted != null)) {
+            if ((this.deleteProjectAvatarCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.deleteProjectAvatarCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteProjectAvatarCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -779,9 +776,9 @@ namespace Atlassian.Jira.Remote {
         }
         
         private void OngetNotificationSchemesOperationCompleted(object arg) {
-            if ((this.getNotificationSchemesCompleted != null)) {
+            if ((this.getNotificationSchemesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getNotificationSchemesCompleted(this, new getNotificationSchemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNotificationSchemesCompletedEvent(this, new getNotificationSchemesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Atlassian.Outlook.WebReferences_JiraSoapService {
+namespace outlook2jira {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;

@@ -1,4 +1,4 @@
-namespace Atlassian.Jira.Soap.Client {
+namespace outlook2jira {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -32,12 +32,12 @@ namespace Atlassian.Jira.Soap.Client {
             // With no subscriber, the outcome is dropped silently, including any error or
             // cancellation. Subscribe before calling the Async method, or a failed call leaves no
             // trace.
-            if ((this.addWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.cd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into typed event args.
                 // Reading the typed result when Error is set raises that error instead of
                 // returning a value.
-                this.addWorklogAndAutoAdjustRemainingEstimateCompleted(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cd(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// </summary>
         private void OnaddWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
             // If no handler is attached, the returned worklog and any error are both discarded.
-            if ((this.addWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.ce != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.addWorklogAndRetainRemainingEstimateCompleted(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ce(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,10 +160,10 @@ namespace Atlassian.Jira.Soap.Client {
         /// cancellation flag and the user state.
         /// </summary>
         private void OndeleteWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogWithNewRemainingEstimateCompleted != null)) {
+            if ((this.cf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are not forwarded, since the operation returns nothing.
-                this.deleteWorklogWithNewRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,10 +213,10 @@ namespace Atlassian.Jira.Soap.Client {
         /// Without a subscriber, a failed delete goes unnoticed in the async path.
         /// </summary>
         private void OndeleteWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.cg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No results are available for a void operation.
-                this.deleteWorklogAndAutoAdjustRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,10 +264,10 @@ namespace Atlassian.Jira.Soap.Client {
         /// Raised on the captured context when the delete ends.
         /// </summary>
         private void OndeleteWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.deleteWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.ch != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event carries only error, cancellation and user state.
-                this.deleteWorklogAndRetainRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,10 +320,10 @@ namespace Atlassian.Jira.Soap.Client {
         /// Raised on the captured context after the update.
         /// </summary>
         private void OnupdateWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogWithNewRemainingEstimateCompleted != null)) {
+            if ((this.ci != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation, so no results are passed on.
-                this.updateWorklogWithNewRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Errors are lost when no handler is attached.
         /// </summary>
         private void OnupdateWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogAndAutoAdjustRemainingEstimateCompleted != null)) {
+            if ((this.cj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateWorklogAndAutoAdjustRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Raised on the captured context after the update.
         /// </summary>
         private void OnupdateWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.updateWorklogAndRetainRemainingEstimateCompleted != null)) {
+            if ((this.ck != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateWorklogAndRetainRemainingEstimateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ck(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args expose the worklog array from Results.
         /// </summary>
         private void OngetWorklogsOperationCompleted(object arg) {
-            if ((this.getWorklogsCompleted != null)) {
+            if ((this.cl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getWorklogsCompleted(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cl(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToCreateWorklogOperationCompleted(object arg) {
-            if ((this.hasPermissionToCreateWorklogCompleted != null)) {
+            if ((this.cm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hasPermissionToCreateWorklogCompleted(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cm(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToDeleteWorklogOperationCompleted(object arg) {
-            if ((this.hasPermissionToDeleteWorklogCompleted != null)) {
+            if ((this.cn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hasPermissionToDeleteWorklogCompleted(this, new hasPermissionToDeleteWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cn(this, new hasPermissionToDeleteWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToUpdateWorklogOperationCompleted(object arg) {
-            if ((this.hasPermissionToUpdateWorklogCompleted != null)) {
+            if ((this.co != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hasPermissionToUpdateWorklogCompleted(this, new hasPermissionToUpdateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.co(this, new hasPermissionToUpdateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -695,9 +695,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the date from Results.
         /// </summary>
         private void OngetResolutionDateByKeyOperationCompleted(object arg) {
-            if ((this.getResolutionDateByKeyCompleted != null)) {
+            if ((this.cp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getResolutionDateByKeyCompleted(this, new getResolutionDateByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cp(this, new getResolutionDateByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -749,9 +749,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the date from Results.
         /// </summary>
         private void OngetResolutionDateByIdOperationCompleted(object arg) {
-            if ((this.getResolutionDateByIdCompleted != null)) {
+            if ((this.cq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getResolutionDateByIdCompleted(this, new getResolutionDateByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cq(this, new getResolutionDateByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -803,9 +803,9 @@ namespace Atlassian.Jira.Soap.Client {
         /// Typed event args read the count from Results.
         /// </summary>
         private void OngetIssueCountForFilterOperationCompleted(object arg) {
-            if ((this.getIssueCountForFilterCompleted != null)) {
+            if ((this.cr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIssueCountForFilterCompleted(this, new getIssueCountForFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cr(this, new getIssueCountForFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

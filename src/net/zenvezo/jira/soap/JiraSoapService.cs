@@ -1,4 +1,4 @@
-namespace net.zenvezo.jira.soap {
+namespace outlook2jira {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
@@ -325,9 +325,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetConfigurationOperationCompleted(object arg) {
-            if ((this.getConfigurationCompleted != null)) {
+            if ((this.r != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getConfigurationCompleted(this, new getConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.r(this, new getConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -402,9 +402,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OncreateProjectOperationCompleted(object arg) {
-            if ((this.createProjectCompleted != null)) {
+            if ((this.s != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.createProjectCompleted(this, new createProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.s(this, new createProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -454,9 +454,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OnupdateProjectOperationCompleted(object arg) {
-            if ((this.updateProjectCompleted != null)) {
+            if ((this.u != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.updateProjectCompleted(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.u(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -506,9 +506,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectByKeyOperationCompleted(object arg) {
-            if ((this.getProjectByKeyCompleted != null)) {
+            if ((this.v != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectByKeyCompleted(this, new getProjectByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.v(this, new getProjectByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -556,11 +556,11 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OnremoveAllRoleActorsByProjectOperationCompleted(object arg) {
-            if ((this.removeAllRoleActorsByProjectCompleted != null)) {
+            if ((this.w != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value, so AsyncCompletedEventArgs carries only the error, the
                 // cancel flag and the state.
-                this.removeAllRoleActorsByProjectCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -606,9 +606,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetPrioritiesOperationCompleted(object arg) {
-            if ((this.getPrioritiesCompleted != null)) {
+            if ((this.x != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getPrioritiesCompleted(this, new getPrioritiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.x(this, new getPrioritiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -654,9 +654,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetResolutionsOperationCompleted(object arg) {
-            if ((this.getResolutionsCompleted != null)) {
+            if ((this.y != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getResolutionsCompleted(this, new getResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.y(this, new getResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -702,9 +702,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetIssueTypesOperationCompleted(object arg) {
-            if ((this.getIssueTypesCompleted != null)) {
+            if ((this.z != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIssueTypesCompleted(this, new getIssueTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.z(this, new getIssueTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -750,9 +750,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetStatusesOperationCompleted(object arg) {
-            if ((this.getStatusesCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getStatusesCompleted(this, new getStatusesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new getStatusesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -802,9 +802,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetIssueTypesForProjectOperationCompleted(object arg) {
-            if ((this.getIssueTypesForProjectCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getIssueTypesForProjectCompleted(this, new getIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new getIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -850,9 +850,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectRolesOperationCompleted(object arg) {
-            if ((this.getProjectRolesCompleted != null)) {
+            if ((this.ac != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectRolesCompleted(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -902,9 +902,9 @@ namespace net.zenvezo.jira.soap {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectRoleOperationCompleted(object arg) {
-            if ((this.getProjectRoleCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.getProjectRoleCompleted(this, new getProjectRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new getProjectRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

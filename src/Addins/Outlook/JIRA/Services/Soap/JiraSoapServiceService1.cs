@@ -1,4 +1,4 @@
-namespace Addins.Outlook.JIRA.Services.Soap {
+namespace outlook2jira {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -7,6 +7,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
     
     public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
+        private editCommentCompletedEventHandler bx;
         /// <remarks />
         public event editCommentCompletedEventHandler editCommentCompleted
         {
@@ -57,6 +58,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getFieldsForActionCompletedEventHandler bz;
         /// <remarks />
         public event getFieldsForActionCompletedEventHandler getFieldsForActionCompleted
         {
@@ -95,6 +97,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private progressWorkflowActionCompletedEventHandler ca;
         /// <remarks />
         public event progressWorkflowActionCompletedEventHandler progressWorkflowActionCompleted
         {
@@ -132,6 +135,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getIssueByIdCompletedEventHandler cb;
         /// <remarks />
         public event getIssueByIdCompletedEventHandler getIssueByIdCompleted
         {
@@ -167,6 +171,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private addWorklogWithNewRemainingEstimateCompletedEventHandler cc;
         /// <remarks />
         public event addWorklogWithNewRemainingEstimateCompletedEventHandler addWorklogWithNewRemainingEstimateCompleted
         {
@@ -203,6 +208,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler cd;
         /// <remarks />
         public event addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler addWorklogAndAutoAdjustRemainingEstimateCompleted
         {
@@ -236,6 +242,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private addWorklogAndRetainRemainingEstimateCompletedEventHandler ce;
         /// <remarks />
         public event addWorklogAndRetainRemainingEstimateCompletedEventHandler addWorklogAndRetainRemainingEstimateCompleted
         {
@@ -270,6 +277,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private deleteWorklogWithNewRemainingEstimateCompletedEventHandler cf;
         /// <remarks />
         public event deleteWorklogWithNewRemainingEstimateCompletedEventHandler deleteWorklogWithNewRemainingEstimateCompleted
         {
@@ -303,6 +311,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler cg;
         /// <remarks />
         public event deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler deleteWorklogAndAutoAdjustRemainingEstimateCompleted
         {
@@ -336,6 +345,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private deleteWorklogAndRetainRemainingEstimateCompletedEventHandler ch;
         /// <remarks />
         public event deleteWorklogAndRetainRemainingEstimateCompletedEventHandler deleteWorklogAndRetainRemainingEstimateCompleted
         {
@@ -369,6 +379,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private updateWorklogWithNewRemainingEstimateCompletedEventHandler ci;
         /// <remarks />
         public event updateWorklogWithNewRemainingEstimateCompletedEventHandler updateWorklogWithNewRemainingEstimateCompleted
         {
@@ -401,6 +412,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler cj;
         /// <remarks />
         public event updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler updateWorklogAndAutoAdjustRemainingEstimateCompleted
         {
@@ -433,6 +445,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private updateWorklogAndRetainRemainingEstimateCompletedEventHandler ck;
         /// <remarks />
         public event updateWorklogAndRetainRemainingEstimateCompletedEventHandler updateWorklogAndRetainRemainingEstimateCompleted
         {
@@ -465,6 +478,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getWorklogsCompletedEventHandler cl;
         /// <remarks />
         public event getWorklogsCompletedEventHandler getWorklogsCompleted
         {
@@ -497,6 +511,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private hasPermissionToCreateWorklogCompletedEventHandler cm;
         /// <remarks />
         public event hasPermissionToCreateWorklogCompletedEventHandler hasPermissionToCreateWorklogCompleted
         {
@@ -529,6 +544,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private hasPermissionToDeleteWorklogCompletedEventHandler cn;
         /// <remarks />
         public event hasPermissionToDeleteWorklogCompletedEventHandler hasPermissionToDeleteWorklogCompleted
         {
@@ -562,6 +578,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private hasPermissionToUpdateWorklogCompletedEventHandler co;
         /// <remarks />
         public event hasPermissionToUpdateWorklogCompletedEventHandler hasPermissionToUpdateWorklogCompleted
         {
@@ -594,6 +611,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getResolutionDateByKeyCompletedEventHandler cp;
         /// <remarks />
         public event getResolutionDateByKeyCompletedEventHandler getResolutionDateByKeyCompleted
         {
@@ -626,6 +644,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getResolutionDateByIdCompletedEventHandler cq;
         /// <remarks />
         public event getResolutionDateByIdCompletedEventHandler getResolutionDateByIdCompleted
         {
@@ -658,6 +677,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getIssueCountForFilterCompletedEventHandler cr;
         /// <remarks />
         public event getIssueCountForFilterCompletedEventHandler getIssueCountForFilterCompleted
         {
@@ -690,6 +710,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getIssuesFromTextSearchCompletedEventHandler cs;
         /// <remarks />
         public event getIssuesFromTextSearchCompletedEventHandler getIssuesFromTextSearchCompleted
         {
@@ -722,6 +743,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getIssuesFromTextSearchWithProjectCompletedEventHandler ct;
         /// <remarks />
         public event getIssuesFromTextSearchWithProjectCompletedEventHandler getIssuesFromTextSearchWithProjectCompleted
         {
@@ -754,6 +776,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private getIssuesFromJqlSearchCompletedEventHandler cu;
         /// <remarks />
         public event getIssuesFromJqlSearchCompletedEventHandler getIssuesFromJqlSearchCompleted
         {
@@ -786,6 +809,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private deleteUserCompletedEventHandler cv;
         /// <remarks />
         public event deleteUserCompletedEventHandler deleteUserCompleted
         {
@@ -818,6 +842,7 @@ namespace Addins.Outlook.JIRA.Services.Soap {
             }
         }
 
+        private updateGroupCompletedEventHandler cw;
         /// <remarks />
         public event updateGroupCompletedEventHandler updateGroupCompleted
         {

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Outlook.Integration.@for.JIRA.Jira {
+namespace outlook2jira {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -1,0 +1,1 @@
+namespace SHDocVw { public class Placeholder {} }
