@@ -513,6 +513,7 @@ namespace outlook2jira {
             resources.ApplyResources(this.checkBoxDisplayConfirmation, "checkBoxDisplayConfirmation");
             this.checkBoxDisplayConfirmation.Name = "checkBoxDisplayConfirmation";
             this.checkBoxDisplayConfirmation.UseVisualStyleBackColor = true;
+            this.checkBoxDisplayConfirmation.CheckedChanged += new System.EventHandler(this.inputControls_TextChanged);
             // 
             // checkBoxEmbeddedBrowser
             // 
