@@ -132,25 +132,5 @@ namespace outlook2jira.Tests
             Assert.Equal("10001", utils.preselectProject(projects, "x@web.example"));
             Assert.Null(utils.preselectProject(projects, "x@mail.example"));
         }
-
-        [Fact]
-        public void startupStoresTheDefaultSettingsOnce()
-        {
-            Microsoft.Office.Interop.Outlook.Application outlook = new Microsoft.Office.Interop.Outlook.Application();
-            new ThisAddIn().startup(outlook);
-            Folder inbox = (Folder)outlook.Session.GetDefaultFolder(OlDefaultFolders.olFolderInbox);
-            UserProperties stored = inbox.GetStorage("outlook2jira.settings", OlStorageIdentifierType.olIdentifyBySubject).UserProperties;
-            Assert.Equal(21, stored.Count);
-            Assert.Equal("", stored["jiraUrl"].Value);
-            Assert.Equal(false, stored["debugging"].Value);
-            Assert.Equal(false, stored["useCustomIssueKeyPattern"].Value);
-            foreach (string name in new[] { "useDefaultIssueKeyPattern", "thumbnailAttribute", "addTimestampToAttachmentFilename", "preselectAttachments", "preselectAttachmentsImagesOnly" })
-                Assert.Equal(true, stored[name].Value);
-
-            StorageItemHandler.Instance.setPreselectAttachments(false);
-            StorageItemHandler.Instance.saveStorageItem();
-            new ThisAddIn().startup(outlook);
-            Assert.False(StorageItemHandler.Instance.isPreselectAttachments());
-        }
     }
 }

@@ -21,6 +21,7 @@ namespace outlook2jira.Tests
     public static class TestHost
     {
         public static readonly JiraStandIn.JiraServer Jira = startJira();
+        public static Microsoft.Office.Interop.Outlook.Application Outlook;
 
         private static JiraStandIn.JiraServer startJira()
         {
@@ -40,7 +41,8 @@ namespace outlook2jira.Tests
         public static ThisAddIn startAddIn(string password = "tester-pw")
         {
             ThisAddIn addIn = new ThisAddIn();
-            addIn.startup(new Microsoft.Office.Interop.Outlook.Application());
+            Outlook = new Microsoft.Office.Interop.Outlook.Application();
+            addIn.startup(Outlook);
             StorageItemHandler settings = StorageItemHandler.Instance;
             settings.setJiraUrl(Jira.Url);
             settings.setJiraUsername("tester");

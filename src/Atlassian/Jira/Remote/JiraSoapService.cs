@@ -8,7 +8,6 @@ namespace outlook2jira {
     
     
     /// <remarks/>
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="http://localhost:6060/rpc/soap/jirasoapservice-v2")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteRoleActor))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteFieldValue))]

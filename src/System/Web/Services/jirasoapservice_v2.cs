@@ -9,7 +9,6 @@ namespace outlook2jira
     using System.Xml.Serialization;
     
     
-    [System.Web.Services.WebServiceBindingAttribute(Name="jirasoapservice-v2SoapBinding", Namespace="http://localhost:6060/rpc/soap/jirasoapservice-v2")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemotePermissionMapping))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(AbstractRemoteEntity))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(RemoteCustomFieldValue))]
