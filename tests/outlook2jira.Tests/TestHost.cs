@@ -52,15 +52,14 @@ namespace outlook2jira.Tests
         }
 
         /// <summary>
-        /// Runs action; each message box that opens meanwhile is closed and its text returned,
+        /// Runs action; each message box that opens meanwhile (or stays open) is closed and its text returned,
         /// and each other window that shows is handed to onWindow once.
         /// </summary>
         public static List<string> run(Action action, Action<Form> onWindow = null)
         {
             List<string> boxes = new List<string>();
             HashSet<Form> handed = new HashSet<Form>();
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            Action sweep = () =>
             {
                 foreach (Form form in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
                 {
@@ -79,6 +78,8 @@ namespace outlook2jira.Tests
                     }
                 }
             };
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) => sweep();
             timer.Start();
             try
             {
@@ -89,6 +90,8 @@ namespace outlook2jira.Tests
                 timer.Stop();
                 timer.Dispose();
             }
+            // a confirmation shown with Show() outlives the dialog
+            sweep();
             return boxes;
         }
 
