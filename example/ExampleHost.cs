@@ -25,12 +25,13 @@ namespace ExampleHost
             ThisAddIn addIn = new ThisAddIn();
             addIn.startup(outlook);
 
-            Form window = new Form { Text = "Example host", ClientSize = new Size(460, 130), StartPosition = FormStartPosition.CenterScreen };
+            Form window = new Form { Text = "Example host", ClientSize = new Size(608, 130), StartPosition = FormStartPosition.CenterScreen };
             window.Controls.Add(new Label { Text = "From: " + mail.SenderName + " <" + mail.SenderEmailAddress + ">\nSubject: " + mail.Subject,
-                Location = new Point(12, 12), Size = new Size(436, 40) });
+                Location = new Point(12, 12), Size = new Size(584, 40) });
             addButton(window, "Add as comment", 12, () => addIn.addAsComment(mail));
-            addButton(window, "Login settings", 160, addIn.showLoginSettings);
-            addButton(window, "Advanced settings", 308, addIn.showAdvancedSettings);
+            addButton(window, "Create issue", 160, () => addIn.createIssue(mail));
+            addButton(window, "Login settings", 308, addIn.showLoginSettings);
+            addButton(window, "Advanced settings", 456, addIn.showAdvancedSettings);
             System.Windows.Forms.Application.Run(window);
         }
 

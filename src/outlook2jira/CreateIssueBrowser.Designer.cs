@@ -47,6 +47,7 @@ namespace outlook2jira
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.webBrowser1);
             this.Name = "CreateIssueBrowser";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.CreateIssueBrowser_FormClosed);
             this.ResumeLayout(false);
 
         }
@@ -57,6 +58,7 @@ namespace outlook2jira
             Popup pop = new Popup();
             pop.Show(this);
             pop.BringToFront();
+            pop.WebBrowser1.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(webbrowser_DocumentCompleted);
             ppDisp = pop.WebBrowser1.ActiveXInstance;
         }
 

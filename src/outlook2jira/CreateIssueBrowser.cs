@@ -77,6 +77,10 @@ namespace outlook2jira
             InternetSetCookie(jiraUrl, null, "JSESSIONID = " + jSessionId);
             if(logging) logger.Debug("Using JSESSIONID cookie for CreateIssueBrowser");
             openCreateIssueDialog();
+            // The ActiveX browser exists once Navigate has run; it is null under Mono.
+            newWindowBrowser = (SHDocVw.WebBrowser)webBrowser1.ActiveXInstance;
+            if (newWindowBrowser != null)
+                newWindowBrowser.NewWindow2 += new SHDocVw.DWebBrowserEvents2_NewWindow2EventHandler(Web_V1_NewWindow2);
         }
 
         public void openCreateIssueDialog() {

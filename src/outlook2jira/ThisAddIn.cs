@@ -19,6 +19,11 @@ namespace outlook2jira
             showDialog(new AddCommentDialog(mail));
         }
 
+        public void createIssue(MailItem mail)
+        {
+            showDialog(new CreateIssueDialog(mail));
+        }
+
         public void showLoginSettings()
         {
             showDialog(new ConfigLogin());
