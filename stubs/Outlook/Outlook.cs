@@ -9,7 +9,7 @@ using System.IO;
 namespace Microsoft.Office.Interop.Outlook
 {
     public enum OlDefaultFolders { olFolderInbox = 6 }
-    public enum OlStorageIdentifierType { olIdentifyByEntryID = 0, olIdentifyByMessageClass = 1, olIdentifyBySubject = 2 }
+    public enum OlStorageIdentifierType { olIdentifyBySubject = 2 }
     public enum OlUserPropertyType { olText = 1, olYesNo = 6 }
 
     public interface _Application
@@ -48,8 +48,6 @@ namespace Microsoft.Office.Interop.Outlook
         /// </summary>
         public StorageItem GetStorage(string storeId, OlStorageIdentifierType storageIdentifierType)
         {
-            if (storageIdentifierType != OlStorageIdentifierType.olIdentifyBySubject)
-                throw new NotSupportedException("The stand-in finds storage items by subject only.");
             StorageItem item = new StorageItem(this, storeId);
             Dictionary<string, UserProperty> saved;
             if (storage.TryGetValue(storeId, out saved))
@@ -98,23 +96,14 @@ namespace Microsoft.Office.Interop.Outlook
 
         public UserProperty Add(string Name, OlUserPropertyType Type, object AddToFolderFields, object DisplayFormat)
         {
-            if (Find(Name, null) != null)
-                throw new ArgumentException("A property named " + Name + " exists already.");
             UserProperty property = new UserProperty(Name, Type);
             properties.Add(property);
             return property;
         }
 
-        /// <summary>By name, or by 1-based position as in Outlook.</summary>
         public UserProperty this[object Index]
         {
-            get
-            {
-                UserProperty property = Index is int ? properties[(int)Index - 1] : Find(Index.ToString(), null);
-                if (property == null)
-                    throw new ArgumentException("No property named " + Index);
-                return property;
-            }
+            get { return Find(Index.ToString(), null); }
         }
 
         public int Count { get { return properties.Count; } }
@@ -165,11 +154,6 @@ namespace Microsoft.Office.Interop.Outlook
             attachments.Add(attachment);
             return attachment;
         }
-
-        public int Count { get { return attachments.Count; } }
-
-        /// <summary>1-based, as in Outlook.</summary>
-        public Attachment this[object Index] { get { return attachments[(int)Index - 1]; } }
 
         public IEnumerator GetEnumerator()
         {

@@ -32,13 +32,11 @@ namespace outlook2jira.Tests
 
         /// <summary>
         /// Opens the dialog as ThisAddIn does and lets onDialog act on it; returns the message
-        /// boxes' texts. onDialog runs after TestHost's timer tick, so that the boxes it opens
-        /// get closed.
+        /// boxes' texts.
         /// </summary>
         private List<string> withDialog(Action<Form> onDialog)
         {
-            return TestHost.run(() => addIn.createIssue(mail),
-                form => form.BeginInvoke((Action)(() => { try { onDialog(form); } finally { form.Close(); } })));
+            return TestHost.run(() => addIn.createIssue(mail), form => { try { onDialog(form); } finally { form.Close(); } });
         }
 
         /// <summary>Creates the issue and returns its key, read from the confirmation's link.</summary>

@@ -74,7 +74,8 @@ namespace outlook2jira.Tests
                     else if (onWindow != null)
                     {
                         handed.Add(form);
-                        onWindow(form);
+                        // after this tick, so that the boxes it opens get closed
+                        form.BeginInvoke(onWindow, form);
                     }
                 }
             };
