@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Text;
 using NLog;
 using Microsoft.Office.Interop.Outlook;
 using _Application = Microsoft.Office.Interop.Outlook._Application;
@@ -175,12 +177,22 @@ namespace outlook2jira// ReSharper disable once CheckNamespace
 
         public string getJiraPassword()
         {
-            // Returned as it is stored in the item's user property.
-            return storageItem.UserProperties[PROPERTY_JIRA_PASSWORD].Value.ToString();
+            // Stored encrypted for the current Windows user, see setJiraPassword. An empty value,
+            // or a password stored in plain text before, is returned as it is.
+            string stored = storageItem.UserProperties[PROPERTY_JIRA_PASSWORD].Value.ToString();
+            try
+            {
+                return stored == "" ? stored : Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(stored), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception e) when (e is FormatException || e is CryptographicException)
+            {
+                return stored;
+            }
         }
         public void setJiraPassword(string value)
         {
-            storageItem.UserProperties[PROPERTY_JIRA_PASSWORD].Value = value;
+            // The item syncs with the mailbox, so only the user's own DPAPI key can read it back.
+            storageItem.UserProperties[PROPERTY_JIRA_PASSWORD].Value = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(value), null, DataProtectionScope.CurrentUser));
         }
 
 

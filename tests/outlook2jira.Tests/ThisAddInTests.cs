@@ -46,7 +46,9 @@ namespace outlook2jira.Tests
             UserProperties stored = storedSettings();
             Assert.Equal("http://jira.example:8080", stored["jiraUrl"].Value);
             Assert.Equal("admin", stored["jiraUsername"].Value);
-            Assert.Equal("admin-pw", stored["jiraPassword"].Value);
+            // kept encrypted in the mailbox item, readable through the settings alone
+            Assert.DoesNotContain("admin-pw", (string)stored["jiraPassword"].Value);
+            Assert.Equal("admin-pw", StorageItemHandler.Instance.getJiraPassword());
         }
 
         [Fact]
