@@ -82,8 +82,11 @@ namespace outlook2jira {
             if (!String.IsNullOrEmpty(defIssueTypeId))
             {
                 // SelectionChangeCommitted fires only on user action, so this preselection does
-                // not turn Save on.
+                // not turn Save on. A type the server no longer has selects nothing, so the
+                // placeholder is selected instead.
                 this.comboBoxAllIssueTypes.SelectedValue = defIssueTypeId;
+                if (this.comboBoxAllIssueTypes.SelectedIndex < 0)
+                    this.comboBoxAllIssueTypes.SelectedIndex = 0;
             }
 
             // CheckedChanged fires only when a value changes, so a box that loaded unchecked never

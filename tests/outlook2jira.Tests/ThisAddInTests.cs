@@ -52,6 +52,25 @@ namespace outlook2jira.Tests
         }
 
         [Fact]
+        public void advancedSettingsSaveAfterOnlyTheConfirmationBoxWithAStaleDefaultIssueType()
+        {
+            ThisAddIn addIn = TestHost.startAddIn();
+            StorageItemHandler.Instance.setDefaultIssueType("99");
+            bool saveEnabled = false;
+            System.Exception saveError = null;
+            TestHost.run(addIn.showAdvancedSettings, window =>
+            {
+                TestHost.get<CheckBox>(window, "checkBoxDisplayConfirmation").Checked = true;
+                saveEnabled = TestHost.get<Button>(window, "buttonSave").Enabled;
+                try { TestHost.click(window, "buttonSave"); } catch (System.Exception e) { saveError = e; window.Close(); }
+            });
+            Assert.Null(saveError);
+            Assert.True(saveEnabled);
+            Assert.Equal(true, storedSettings()["displayConfirmation"].Value);
+            Assert.Equal("0", storedSettings()["defaultIssueType"].Value);
+        }
+
+        [Fact]
         public void advancedSettingsSaveStoresWhatTheWindowShows()
         {
             ThisAddIn addIn = TestHost.startAddIn();
