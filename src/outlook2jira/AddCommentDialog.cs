@@ -148,8 +148,8 @@ namespace outlook2jira
             if (!error)
             {
                 this.Visible = false;
-                // The confirmation box is shown when this preference is false.
-                if (!userProperties.isDisplayConfirmationComment())
+                // The confirmation box is shown when this preference is set.
+                if (userProperties.isDisplayConfirmationComment())
                 {
                     O2JMessageBox msg = new O2JMessageBox(resMan.GetString("commentSuccessfullyAdded"), 
                         resMan.GetString("commentAdded"), userProperties.getJiraUrl() + "/browse/" + issueKey);

@@ -149,8 +149,8 @@ namespace outlook2jira
             utils.addAttachmentsToIssue(issueKey, checkedListBoxAttachments, attachmentDictionary, jiraSoapClient, attachmentSuffix);
 
             this.Visible = false;
-            // The confirmation box is shown when this preference is false.
-            if (!userProperties.isDisplayConfirmation())
+            // The confirmation box is shown when this preference is set.
+            if (userProperties.isDisplayConfirmation())
             {
                 O2JMessageBox msg = new O2JMessageBox(resMan.GetString("issueSuccessfullyCreated"),
                     resMan.GetString("issueCreated"), userProperties.getJiraUrl() + "/browse/" + issueKey);

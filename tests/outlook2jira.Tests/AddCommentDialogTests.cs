@@ -35,6 +35,7 @@ namespace outlook2jira.Tests
         public void searchFindsTheIssueAndAddCommentStoresCommentAndCheckedAttachments()
         {
             bool enabledBefore = true;
+            StorageItemHandler.Instance.setDisplayConfirmationComment(true);
             var boxes = TestHost.run(() => addIn.addAsComment(mail("Report editor", "shot.png", "notes.txt")), window =>
             {
                 enabledBefore = TestHost.get<Button>(window, "buttonAddComment").Enabled;

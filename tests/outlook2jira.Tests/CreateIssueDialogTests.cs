@@ -20,6 +20,7 @@ namespace outlook2jira.Tests
         {
             addIn = TestHost.startAddIn();
             settings = StorageItemHandler.Instance;
+            settings.setDisplayConfirmation(true);
             mail = new MailItem { SenderName = "Jane Roe", SenderEmailAddress = "jane.roe@customer.example", To = "support@example.org",
                 Subject = "Invoice export hangs", Body = "Since this morning the invoice export hangs.", SentOn = new DateTime(2026, 12, 14, 9, 41, 0) };
             foreach (string file in new[] { "shot.png", "notes.txt" })
