@@ -73,8 +73,9 @@ namespace outlook2jira
                 this.webBrowser1.Visible = false;
             this.webBrowser1.WebBrowserShortcutsEnabled = false;
             // The cookie is set before the first Navigate, so the create form loads already signed
-            // in with the REST session.
-            InternetSetCookie(jiraUrl, null, "JSESSIONID = " + jSessionId);
+            // in with the REST session. Without a session, any cookie the browser has stays.
+            if (jSessionId != null)
+                InternetSetCookie(jiraUrl, null, "JSESSIONID=" + jSessionId);
             if(logging) logger.Debug("Using JSESSIONID cookie for CreateIssueBrowser");
             openCreateIssueDialog();
             // The ActiveX browser exists once Navigate has run; it is null under Mono.
@@ -95,6 +96,13 @@ namespace outlook2jira
             // Removes itself so the form is filled only once. Later pages go to checkCurrentPage
             // instead.
             webBrowser1.DocumentCompleted -= new WebBrowserDocumentCompletedEventHandler(setSummaryAndDescription);
+            if (webBrowser1.Document.GetElementById("summary") == null) {
+                // Not the create form, e.g. JIRA's login page: shown as it is, and the next page,
+                // the create form after the login, is filled.
+                webBrowser1.Visible = true;
+                webBrowser1.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(setSummaryAndDescription);
+                return;
+            }
             webBrowser1.Document.GetElementById("summary").SetAttribute("value", summary);
             webBrowser1.Document.GetElementById("description").SetAttribute("value", description);
             if(assignToUser) {
@@ -205,8 +213,8 @@ namespace outlook2jira
 
         /// <summary>
         /// POSTs {"username":..,"password":..} as JSON and reads session.value from the reply.
-        /// Returns null when the reply has no session, and GetResponse throws on an HTTP error
-        /// status.
+        /// Returns null when the reply has no session or has an HTTP error status (wrong password,
+        /// or a JIRA without this REST resource).
         /// </summary>
         public String getJSessionId() {
             String jSessionId = null;
@@ -227,7 +235,14 @@ namespace outlook2jira
                 reqstream.Write(bytes, 0, bytes.Length);
             }
 
-            using (HttpWebResponse response = request.GetResponse() as HttpWebResponse) {
+            HttpWebResponse response;
+            try {
+                response = request.GetResponse() as HttpWebResponse;
+            } catch (WebException e) {
+                if (logging) logger.Debug("No jsessionID: " + e.Message);
+                return jSessionId;
+            }
+            using (response) {
                 StreamReader reader = new StreamReader(response.GetResponseStream());
 
                 JavaScriptSerializer js = new JavaScriptSerializer();
