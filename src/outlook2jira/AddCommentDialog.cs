@@ -186,18 +186,19 @@ namespace outlook2jira
         {
             string jqlSearch = "";
 
-            // With a real project the clause ends in "AND" with no trailing space, and the next
-            // "(" follows directly.
+            // Each later clause is joined with "AND " only when a clause stands before it.
             if (!comboBoxSelectProject.SelectedValue.Equals("0"))
             {
-                jqlSearch = "project = \"" + comboBoxSelectProject.SelectedValue + "\" AND";
+                jqlSearch = "project = \"" + comboBoxSelectProject.SelectedValue + "\" ";
             }
 
             string query = this.textBoxSearchPattern.Text.Trim();
 
             // These characters are removed before the text goes inside double quotes. A quote left
-            // in place would end the JQL string, and the others would act as search operators.
-            query = query.Replace("*", "")
+            // in place would end the JQL string, a backslash would escape it, and the others would
+            // act as search operators.
+            query = query.Replace("\\", "")
+                .Replace("*", "")
                 .Replace("/", "")
                 .Replace("\"", "")
                 .Replace("~", "")
@@ -216,11 +217,11 @@ namespace outlook2jira
                 query += "*";
             }
 
-            // The result looks like: project = "X" AND(summary ~ "abc*" OR comment ~ "abc*") AND
+            // The result looks like: project = "X" AND (summary ~ "abc*" OR comment ~ "abc*") AND
             // status in ("Open", "Closed") ORDER BY issuekey DESC.
             if (checkBoxSummary.Checked || checkBoxDescription.Checked || checkBoxComment.Checked)
             {
-                jqlSearch += "(";
+                jqlSearch += jqlSearch == "" ? "(" : "AND (";
 
                 if (checkBoxSummary.Checked)
                 {
@@ -250,7 +251,7 @@ namespace outlook2jira
 
             if (listBoxStatus.SelectedItems.Count > 0)
             {
-                jqlSearch += "AND status in (";
+                jqlSearch += jqlSearch == "" ? "status in (" : "AND status in (";
                 int count = 1;
                 // The count is used so that a separator goes between names but not after the last
                 // one.
