@@ -57,6 +57,8 @@ namespace outlook2jira
             // enable Save. The password and user name boxes are wired in InitializeComponent, so
             // filling them above happens before Save is disabled below.
             textBoxJiraUrl.TextChanged += textBoxJiraUrl_TextChanged;
+            // A key pressed while the placeholder shows clears it before the character goes in.
+            textBoxJiraUrl.KeyDown += textBoxJiraUrl_Click;
                 
             // don't allow to save until an input has changed
             buttonSave.Enabled = false;
@@ -71,8 +73,10 @@ namespace outlook2jira
             // appends that path itself and it would otherwise appear twice.
             if (isJiraUrlValid(textBoxJiraUrl.Text))
             {
-                // Each test replaces the previous client without logging it out. Only the last
-                // client is logged out in closeWindow.
+                // Each test logs the previous client out before replacing it. The last client is
+                // logged out in closeWindow.
+                if (soapClient != null)
+                    soapClient.jiraLogout();
                 soapClient = new JiraSoapClient(textBoxJiraUrl.Text, textBoxUsername.Text, textBoxPassword.Text);
             }
         }
@@ -97,7 +101,8 @@ namespace outlook2jira
         private void buttonSave_Click(object sender, EventArgs e)
         {
             // remove any trailing / on the user entered url
-            string userJiraUrl = textBoxJiraUrl.Text;
+            // the gray placeholder is no URL
+            string userJiraUrl = textBoxJiraUrl.ForeColor == Color.Gray ? "" : textBoxJiraUrl.Text;
             if ((userJiraUrl != "") && (userJiraUrl.EndsWith("/")))
             {
                 // Needed because JiraSoapClient appends a suffix starting with "/". A kept slash
@@ -162,8 +167,8 @@ namespace outlook2jira
         /// </summary>
         private void textBoxJiraUrl_TextChanged(object sender, EventArgs e)
         {
-            // If the placeholder is still gray when the first character is typed, this clears the
-            // whole box, including that character.
+            // Typed keys have cleared the gray placeholder already (KeyDown), so only a change
+            // made otherwise while it is gray clears the whole box.
             textBoxJiraUrl_Click(sender, e);
             inputControls_TextChanged(sender, e);
         }
