@@ -90,8 +90,8 @@ namespace outlook2jira
             try
             {
                 jiraSoapService = new JiraSoapService(jiraUrl);
-                // jiraToken is not reset before this call. If a repeated login fails, the token
-                // from the earlier success is kept.
+                // Reset first, so a repeated login that fails leaves no token of the earlier one.
+                jiraToken = null;
                 jiraToken = jiraSoapService.login(jiraUsername, jiraPassword);
             }
             catch (Exception e)
@@ -127,13 +127,14 @@ namespace outlook2jira
         /// </summary>
         public void jiraLogout()
         {
-            // Without a token there is no session, so no call is made. The token is kept after
-            // logout.
+            // Without a token there is no session, so no call is made. The token is dropped once
+            // the session has ended.
             if (jiraToken != null)
             {
                 try
                 {
                     jiraSoapService.logout(jiraToken);
+                    jiraToken = null;
                 }
                 catch (Exception e)
                 {
@@ -345,10 +346,11 @@ namespace outlook2jira
         {
             try
             {
-                // A false return from the service is only logged, not shown, and the caller gets
-                // no result.
+                // A false return from the service is shown like a failed call.
                 bool ret = jiraSoapService.addBase64EncodedAttachmentsToIssue(jiraToken, issueKey, new string[]{filename}, new string[]{base64File});
                 logger.Info((ret ? "Added" : "Failed to add") + " attachment " + filename + " to issue " + issueKey);
+                if (!ret)
+                    showErrorMessage(resMan.GetString("addingAttachmentFailed") + " " + filename + " " + resMan.GetString("forIssue") + " " + issueKey, resMan.GetString("error"));
             }
             catch (Exception e)
             {
