@@ -33,7 +33,7 @@ namespace outlook2jira {
                     // again on that newer list.
                     prev = System.Threading.Interlocked.CompareExchange(ref bx, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal uses the same compare-and-swap loop as add. A concurrent add and remove
             // therefore cannot overwrite each other's result.
@@ -54,7 +54,7 @@ namespace outlook2jira {
                     // in between would be dropped.
                     prev = System.Threading.Interlocked.CompareExchange(ref bx, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -79,7 +79,7 @@ namespace outlook2jira {
                     // contention it may spin a few times, but each pass does only one Combine.
                     prev = System.Threading.Interlocked.CompareExchange(ref bz, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             remove
             {
@@ -93,7 +93,7 @@ namespace outlook2jira {
                     getFieldsForActionCompletedEventHandler next = (getFieldsForActionCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref bz, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -117,7 +117,7 @@ namespace outlook2jira {
                     // copy.
                     prev = System.Threading.Interlocked.CompareExchange(ref ca, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             remove
             {
@@ -131,7 +131,7 @@ namespace outlook2jira {
                     progressWorkflowActionCompletedEventHandler next = (progressWorkflowActionCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ca, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -153,7 +153,7 @@ namespace outlook2jira {
                     // silently discard a handler added at the same moment by another thread.
                     prev = System.Threading.Interlocked.CompareExchange(ref cb, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             remove
             {
@@ -167,7 +167,7 @@ namespace outlook2jira {
                     getIssueByIdCompletedEventHandler next = (getIssueByIdCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cb, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -190,7 +190,7 @@ namespace outlook2jira {
                     // the newer list.
                     prev = System.Threading.Interlocked.CompareExchange(ref cc, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             remove
             {
@@ -204,7 +204,7 @@ namespace outlook2jira {
                     addWorklogWithNewRemainingEstimateCompletedEventHandler next = (addWorklogWithNewRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cc, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -225,7 +225,7 @@ namespace outlook2jira {
                     // next instead would miss a concurrent change.
                     prev = System.Threading.Interlocked.CompareExchange(ref cd, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cd is retried until no other thread has changed the field in between.
             remove
@@ -238,7 +238,7 @@ namespace outlook2jira {
                     addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler next = (addWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cd, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -260,7 +260,7 @@ namespace outlook2jira {
                     // succeeds.
                     prev = System.Threading.Interlocked.CompareExchange(ref ce, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal from ce drops at most one entry per call, the one added most recently.
             remove
@@ -273,7 +273,7 @@ namespace outlook2jira {
                     addWorklogAndRetainRemainingEstimateCompletedEventHandler next = (addWorklogAndRetainRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ce, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -294,7 +294,7 @@ namespace outlook2jira {
                     // that next was stored.
                     prev = System.Threading.Interlocked.CompareExchange(ref cf, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cf follows the same retry rules as the other remove accessors.
             remove
@@ -307,7 +307,7 @@ namespace outlook2jira {
                     deleteWorklogWithNewRemainingEstimateCompletedEventHandler next = (deleteWorklogWithNewRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cf, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -328,7 +328,7 @@ namespace outlook2jira {
                     // swap.
                     prev = System.Threading.Interlocked.CompareExchange(ref cg, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cg leaves the field unchanged if the handler is not present.
             remove
@@ -341,7 +341,7 @@ namespace outlook2jira {
                     deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler next = (deleteWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cg, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -362,7 +362,7 @@ namespace outlook2jira {
                     // recomputes from the returned list.
                     prev = System.Threading.Interlocked.CompareExchange(ref ch, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on ch may set it to null when the last handler goes.
             remove
@@ -375,7 +375,7 @@ namespace outlook2jira {
                     deleteWorklogAndRetainRemainingEstimateCompletedEventHandler next = (deleteWorklogAndRetainRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ch, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -395,7 +395,7 @@ namespace outlook2jira {
                     // The list is rebuilt and retried if ci changed during the attempt.
                     prev = System.Threading.Interlocked.CompareExchange(ref ci, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on ci takes out one occurrence per call.
             remove
@@ -408,7 +408,7 @@ namespace outlook2jira {
                     updateWorklogWithNewRemainingEstimateCompletedEventHandler next = (updateWorklogWithNewRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ci, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -428,7 +428,7 @@ namespace outlook2jira {
                     // A failed swap means a concurrent change, so the new list is computed again.
                     prev = System.Threading.Interlocked.CompareExchange(ref cj, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cj uses the same retry rules.
             remove
@@ -441,7 +441,7 @@ namespace outlook2jira {
                     updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler next = (updateWorklogAndAutoAdjustRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cj, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -461,7 +461,7 @@ namespace outlook2jira {
                     // The loop stops only when ck still held h at the moment of the swap.
                     prev = System.Threading.Interlocked.CompareExchange(ref ck, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on ck ends with null once no handlers remain.
             remove
@@ -474,7 +474,7 @@ namespace outlook2jira {
                     updateWorklogAndRetainRemainingEstimateCompletedEventHandler next = (updateWorklogAndRetainRemainingEstimateCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ck, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -494,7 +494,7 @@ namespace outlook2jira {
                     // A mismatch with h causes a retry on the current cl.
                     prev = System.Threading.Interlocked.CompareExchange(ref cl, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removing a handler that is not subscribed leaves cl as it was.
             remove
@@ -507,7 +507,7 @@ namespace outlook2jira {
                     getWorklogsCompletedEventHandler next = (getWorklogsCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cl, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -527,7 +527,7 @@ namespace outlook2jira {
                     // next is written to cm only if no other subscriber changed it first.
                     prev = System.Threading.Interlocked.CompareExchange(ref cm, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cm drops the last matching entry only.
             remove
@@ -540,7 +540,7 @@ namespace outlook2jira {
                     hasPermissionToCreateWorklogCompletedEventHandler next = (hasPermissionToCreateWorklogCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cm, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -561,7 +561,7 @@ namespace outlook2jira {
                     // returned.
                     prev = System.Threading.Interlocked.CompareExchange(ref cn, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cn can leave the field null.
             remove
@@ -574,7 +574,7 @@ namespace outlook2jira {
                     hasPermissionToDeleteWorklogCompletedEventHandler next = (hasPermissionToDeleteWorklogCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cn, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -594,7 +594,7 @@ namespace outlook2jira {
                     // The swap of co succeeds only if the field still equals h.
                     prev = System.Threading.Interlocked.CompareExchange(ref co, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on co takes out one occurrence per call.
             remove
@@ -607,7 +607,7 @@ namespace outlook2jira {
                     hasPermissionToUpdateWorklogCompletedEventHandler next = (hasPermissionToUpdateWorklogCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref co, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -627,7 +627,7 @@ namespace outlook2jira {
                     // A retry happens when cp was changed concurrently.
                     prev = System.Threading.Interlocked.CompareExchange(ref cp, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cp leaves it unchanged when the handler is absent.
             remove
@@ -640,7 +640,7 @@ namespace outlook2jira {
                     getResolutionDateByKeyCompletedEventHandler next = (getResolutionDateByKeyCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cp, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -660,7 +660,7 @@ namespace outlook2jira {
                     // The loop completes once the swap of cq has been confirmed.
                     prev = System.Threading.Interlocked.CompareExchange(ref cq, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cq may leave it null.
             remove
@@ -673,7 +673,7 @@ namespace outlook2jira {
                     getResolutionDateByIdCompletedEventHandler next = (getResolutionDateByIdCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cq, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -693,7 +693,7 @@ namespace outlook2jira {
                     // On a race, the list is rebuilt from the current cr.
                     prev = System.Threading.Interlocked.CompareExchange(ref cr, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cr drops the last matching entry only.
             remove
@@ -706,7 +706,7 @@ namespace outlook2jira {
                     getIssueCountForFilterCompletedEventHandler next = (getIssueCountForFilterCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cr, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -726,7 +726,7 @@ namespace outlook2jira {
                     // The swap is confirmed by equality with h.
                     prev = System.Threading.Interlocked.CompareExchange(ref cs, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cs follows the same rules as the other remove accessors.
             remove
@@ -739,7 +739,7 @@ namespace outlook2jira {
                     getIssuesFromTextSearchCompletedEventHandler next = (getIssuesFromTextSearchCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cs, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -759,7 +759,7 @@ namespace outlook2jira {
                     // The loop retries until ct is updated without interference.
                     prev = System.Threading.Interlocked.CompareExchange(ref ct, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on ct can return the field to null.
             remove
@@ -772,7 +772,7 @@ namespace outlook2jira {
                     getIssuesFromTextSearchWithProjectCompletedEventHandler next = (getIssuesFromTextSearchWithProjectCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref ct, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -792,7 +792,7 @@ namespace outlook2jira {
                     // A mismatch triggers another pass with the newer value.
                     prev = System.Threading.Interlocked.CompareExchange(ref cu, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cu takes out one occurrence per call.
             remove
@@ -805,7 +805,7 @@ namespace outlook2jira {
                     getIssuesFromJqlSearchCompletedEventHandler next = (getIssuesFromJqlSearchCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cu, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -825,7 +825,7 @@ namespace outlook2jira {
                     // next is stored only if cv still holds h.
                     prev = System.Threading.Interlocked.CompareExchange(ref cv, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cv leaves it unchanged if the handler is absent.
             remove
@@ -838,7 +838,7 @@ namespace outlook2jira {
                     deleteUserCompletedEventHandler next = (deleteUserCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cv, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
 
@@ -858,7 +858,7 @@ namespace outlook2jira {
                     // The loop retries whenever another thread changed cw first.
                     prev = System.Threading.Interlocked.CompareExchange(ref cw, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
             // Removal on cw may set it to null when the last handler leaves.
             remove
@@ -871,7 +871,7 @@ namespace outlook2jira {
                     updateGroupCompletedEventHandler next = (updateGroupCompletedEventHandler)System.Delegate.Remove(h, value);
                     prev = System.Threading.Interlocked.CompareExchange(ref cw, next, h);
                 }
-                while (prev != h);
+                while ((object)prev != (object)h);
             }
         }
     }
