@@ -89,9 +89,9 @@ namespace outlook2jira
         {
             try
             {
-                jiraSoapService = new JiraSoapService(jiraUrl);
                 // Reset first, so a repeated login that fails leaves no token of the earlier one.
                 jiraToken = null;
+                jiraSoapService = new JiraSoapService(jiraUrl);
                 jiraToken = jiraSoapService.login(jiraUsername, jiraPassword);
             }
             catch (Exception e)
