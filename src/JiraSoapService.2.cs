@@ -525,9 +525,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OneditCommentOperationCompleted(object arg) {
-        if ((this.bx != null)) {
+        if ((this.editCommentCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bx(this, new editCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.editCommentCompletedEvent(this, new editCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -571,9 +571,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetFieldsForActionOperationCompleted(object arg) {
-        if ((this.bz != null)) {
+        if ((this.getFieldsForActionCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.bz(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getFieldsForActionCompletedEvent(this, new getFieldsForActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -621,9 +621,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnprogressWorkflowActionOperationCompleted(object arg) {
-        if ((this.ca != null)) {
+        if ((this.progressWorkflowActionCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.ca(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.progressWorkflowActionCompletedEvent(this, new progressWorkflowActionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -664,9 +664,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OngetIssueByIdOperationCompleted(object arg) {
-        if ((this.cb != null)) {
+        if ((this.getIssueByIdCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cb(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.getIssueByIdCompletedEvent(this, new getIssueByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     
@@ -712,9 +712,9 @@ public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpCli
     }
     
     private void OnaddWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-        if ((this.cc != null)) {
+        if ((this.addWorklogWithNewRemainingEstimateCompletedEvent != null)) {
             System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-            this.cc(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            this.addWorklogWithNewRemainingEstimateCompletedEvent(this, new addWorklogWithNewRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
         }
     }
     

@@ -7,7 +7,7 @@ namespace outlook2jira {
     
     public partial class JiraSoapService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private getConfigurationCompletedEventHandler r;
+        private getConfigurationCompletedEventHandler getConfigurationCompletedEvent;
         /// <summary>
         /// Subscribers to completion of the asynchronous getConfiguration call. Add and remove use
         /// a lock-free compare-and-swap loop on one shared field, so threads can subscribe and
@@ -18,48 +18,48 @@ namespace outlook2jira {
             add {
                 // Snapshot of the current invocation list. It is null while nobody is subscribed,
                 // and Delegate.Combine treats null as an empty list.
-                getConfigurationCompletedEventHandler v = this.r;
-                getConfigurationCompletedEventHandler v2;
+                getConfigurationCompletedEventHandler current = this.getConfigurationCompletedEvent;
+                getConfigurationCompletedEventHandler prior;
                 // Retries until no other thread has replaced the field between the snapshot and
                 // the exchange. Each pass rebuilds the list from the latest value CompareExchange
                 // handed back, so a concurrent subscriber is never overwritten.
                 do {
-                    v2 = v;
+                    prior = current;
                     // Delegates are immutable, so Combine returns a new list and leaves the
                     // snapshot intact for the comparison. Subscribing the same handler twice keeps
                     // both entries, and it then runs twice. A null value returns the snapshot
                     // unchanged. The cast is needed because Combine returns the base Delegate
                     // type.
-                    getConfigurationCompletedEventHandler v3 = ((getConfigurationCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
+                    getConfigurationCompletedEventHandler updated = ((getConfigurationCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
                     // Stores the new list only if the field still holds the snapshot, and returns
                     // what the field held either way. The loop test casts both sides to object so
                     // it compares references. The delegate equality operator compares invocation
                     // lists, so it could report two distinct but equal lists as the same and end
                     // the loop without the write.
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.r, v3, v2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getConfigurationCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             // Mirrors add but calls Delegate.Remove on the same field. If the two accessors ever
             // point at different fields, handlers can no longer be unsubscribed.
             remove {
-                getConfigurationCompletedEventHandler v = this.r;
-                getConfigurationCompletedEventHandler v2;
+                getConfigurationCompletedEventHandler current = this.getConfigurationCompletedEvent;
+                getConfigurationCompletedEventHandler prior;
                 do {
-                    v2 = v;
+                    prior = current;
                     // Remove drops only the last occurrence of the handler, so a handler added
                     // twice must be removed twice. Removing a handler that is not subscribed
                     // returns the snapshot unchanged. Removing the only handler gives null.
-                    getConfigurationCompletedEventHandler v3 = ((getConfigurationCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
+                    getConfigurationCompletedEventHandler updated = ((getConfigurationCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
                     // A null result is a valid value to store and means no subscribers remain. It
                     // goes through the same reference check as add.
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.r, v3, v2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getConfigurationCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private createProjectCompletedEventHandler s;
+        private createProjectCompletedEventHandler createProjectCompletedEvent;
         /// <summary>
         /// Completion of createProject. This uses the same accessor pattern as
         /// getConfigurationCompleted but its own field, so handlers for different calls never share
@@ -67,750 +67,750 @@ namespace outlook2jira {
         /// </summary>
         public event createProjectCompletedEventHandler createProjectCompleted {
             add {
-                createProjectCompletedEventHandler v = this.s;
-                createProjectCompletedEventHandler v2;
+                createProjectCompletedEventHandler current = this.createProjectCompletedEvent;
+                createProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    createProjectCompletedEventHandler v3 = ((createProjectCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
+                    prior = current;
+                    createProjectCompletedEventHandler updated = ((createProjectCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
                     // A failed exchange only costs one rebuilt list. Under contention the loop may
                     // run several times, and each retry starts from the newer value.
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.s, v3, v2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             // Unsubscribing a handler that was never added here leaves the field as it was after
             // one pass.
             remove {
-                createProjectCompletedEventHandler v = this.s;
-                createProjectCompletedEventHandler v2;
+                createProjectCompletedEventHandler current = this.createProjectCompletedEvent;
+                createProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    createProjectCompletedEventHandler v3 = ((createProjectCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.s, v3, v2);
+                    prior = current;
+                    createProjectCompletedEventHandler updated = ((createProjectCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private updateProjectCompletedEventHandler u;
+        private updateProjectCompletedEventHandler updateProjectCompletedEvent;
         /// <summary>
         /// Completion of updateProject. The add and remove accessors must keep targeting the same
         /// field.
         /// </summary>
         public event updateProjectCompletedEventHandler updateProjectCompleted {
             add {
-                updateProjectCompletedEventHandler v = this.u;
-                updateProjectCompletedEventHandler v2;
+                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    updateProjectCompletedEventHandler v3 = ((updateProjectCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.u, v3, v2);
+                    prior = current;
+                    updateProjectCompletedEventHandler updated = ((updateProjectCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                updateProjectCompletedEventHandler v = this.u;
-                updateProjectCompletedEventHandler v2;
+                updateProjectCompletedEventHandler current = this.updateProjectCompletedEvent;
+                updateProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    updateProjectCompletedEventHandler v3 = ((updateProjectCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.u, v3, v2);
+                    prior = current;
+                    updateProjectCompletedEventHandler updated = ((updateProjectCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.updateProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getProjectByKeyCompletedEventHandler v;
+        private getProjectByKeyCompletedEventHandler getProjectByKeyCompletedEvent;
         /// <summary>
         /// Completion of getProjectByKey. Its field is separate from the one behind
         /// getProjectByIdCompleted, so subscribing to one does not notify on the other.
         /// </summary>
         public event getProjectByKeyCompletedEventHandler getProjectByKeyCompleted {
             add {
-                getProjectByKeyCompletedEventHandler v = this.v;
-                getProjectByKeyCompletedEventHandler v2;
+                getProjectByKeyCompletedEventHandler current = this.getProjectByKeyCompletedEvent;
+                getProjectByKeyCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectByKeyCompletedEventHandler v3 = ((getProjectByKeyCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.v, v3, v2);
+                    prior = current;
+                    getProjectByKeyCompletedEventHandler updated = ((getProjectByKeyCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectByKeyCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getProjectByKeyCompletedEventHandler v = this.v;
-                getProjectByKeyCompletedEventHandler v2;
+                getProjectByKeyCompletedEventHandler current = this.getProjectByKeyCompletedEvent;
+                getProjectByKeyCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectByKeyCompletedEventHandler v3 = ((getProjectByKeyCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.v, v3, v2);
+                    prior = current;
+                    getProjectByKeyCompletedEventHandler updated = ((getProjectByKeyCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectByKeyCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private removeAllRoleActorsByProjectCompletedEventHandler w;
+        private removeAllRoleActorsByProjectCompletedEventHandler removeAllRoleActorsByProjectCompletedEvent;
         /// <summary>
         /// Completion of removeAllRoleActorsByProject. This uses the same lock-free subscription as
         /// the other completion events.
         /// </summary>
         public event removeAllRoleActorsByProjectCompletedEventHandler removeAllRoleActorsByProjectCompleted {
             add {
-                removeAllRoleActorsByProjectCompletedEventHandler v = this.w;
-                removeAllRoleActorsByProjectCompletedEventHandler v2;
+                removeAllRoleActorsByProjectCompletedEventHandler current = this.removeAllRoleActorsByProjectCompletedEvent;
+                removeAllRoleActorsByProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeAllRoleActorsByProjectCompletedEventHandler v3 = ((removeAllRoleActorsByProjectCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
+                    prior = current;
+                    removeAllRoleActorsByProjectCompletedEventHandler updated = ((removeAllRoleActorsByProjectCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
                     // The exchange is atomic, so a subscriber added by another thread during this
                     // pass is either in the snapshot or forces a retry. It is never dropped.
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.w, v3, v2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeAllRoleActorsByProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                removeAllRoleActorsByProjectCompletedEventHandler v = this.w;
-                removeAllRoleActorsByProjectCompletedEventHandler v2;
+                removeAllRoleActorsByProjectCompletedEventHandler current = this.removeAllRoleActorsByProjectCompletedEvent;
+                removeAllRoleActorsByProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeAllRoleActorsByProjectCompletedEventHandler v3 = ((removeAllRoleActorsByProjectCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.w, v3, v2);
+                    prior = current;
+                    removeAllRoleActorsByProjectCompletedEventHandler updated = ((removeAllRoleActorsByProjectCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeAllRoleActorsByProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getPrioritiesCompletedEventHandler x;
+        private getPrioritiesCompletedEventHandler getPrioritiesCompletedEvent;
         /// <summary>
         /// Completion of getPriorities. Duplicate subscriptions are kept, and each one runs once
         /// per notification.
         /// </summary>
         public event getPrioritiesCompletedEventHandler getPrioritiesCompleted {
             add {
-                getPrioritiesCompletedEventHandler v = this.x;
-                getPrioritiesCompletedEventHandler v2;
+                getPrioritiesCompletedEventHandler current = this.getPrioritiesCompletedEvent;
+                getPrioritiesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getPrioritiesCompletedEventHandler v3 = ((getPrioritiesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.x, v3, v2);
+                    prior = current;
+                    getPrioritiesCompletedEventHandler updated = ((getPrioritiesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getPrioritiesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getPrioritiesCompletedEventHandler v = this.x;
-                getPrioritiesCompletedEventHandler v2;
+                getPrioritiesCompletedEventHandler current = this.getPrioritiesCompletedEvent;
+                getPrioritiesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getPrioritiesCompletedEventHandler v3 = ((getPrioritiesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.x, v3, v2);
+                    prior = current;
+                    getPrioritiesCompletedEventHandler updated = ((getPrioritiesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getPrioritiesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getResolutionsCompletedEventHandler y;
+        private getResolutionsCompletedEventHandler getResolutionsCompletedEvent;
         /// <summary>
         /// Completion of getResolutions, on its own field.
         /// </summary>
         public event getResolutionsCompletedEventHandler getResolutionsCompleted {
             add {
-                getResolutionsCompletedEventHandler v = this.y;
-                getResolutionsCompletedEventHandler v2;
+                getResolutionsCompletedEventHandler current = this.getResolutionsCompletedEvent;
+                getResolutionsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getResolutionsCompletedEventHandler v3 = ((getResolutionsCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.y, v3, v2);
+                    prior = current;
+                    getResolutionsCompletedEventHandler updated = ((getResolutionsCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getResolutionsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getResolutionsCompletedEventHandler v = this.y;
-                getResolutionsCompletedEventHandler v2;
+                getResolutionsCompletedEventHandler current = this.getResolutionsCompletedEvent;
+                getResolutionsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getResolutionsCompletedEventHandler v3 = ((getResolutionsCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.y, v3, v2);
+                    prior = current;
+                    getResolutionsCompletedEventHandler updated = ((getResolutionsCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getResolutionsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getIssueTypesCompletedEventHandler z;
+        private getIssueTypesCompletedEventHandler getIssueTypesCompletedEvent;
         /// <summary>
         /// Completion of getIssueTypes. Its field is separate from the one behind
         /// getIssueTypesForProjectCompleted.
         /// </summary>
         public event getIssueTypesCompletedEventHandler getIssueTypesCompleted {
             add {
-                getIssueTypesCompletedEventHandler v = this.z;
-                getIssueTypesCompletedEventHandler v2;
+                getIssueTypesCompletedEventHandler current = this.getIssueTypesCompletedEvent;
+                getIssueTypesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getIssueTypesCompletedEventHandler v3 = ((getIssueTypesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.z, v3, v2);
+                    prior = current;
+                    getIssueTypesCompletedEventHandler updated = ((getIssueTypesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getIssueTypesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getIssueTypesCompletedEventHandler v = this.z;
-                getIssueTypesCompletedEventHandler v2;
+                getIssueTypesCompletedEventHandler current = this.getIssueTypesCompletedEvent;
+                getIssueTypesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getIssueTypesCompletedEventHandler v3 = ((getIssueTypesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.z, v3, v2);
+                    prior = current;
+                    getIssueTypesCompletedEventHandler updated = ((getIssueTypesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getIssueTypesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getStatusesCompletedEventHandler aa;
+        private getStatusesCompletedEventHandler getStatusesCompletedEvent;
         /// <summary>
         /// Completion of getStatuses. This uses the same compare-and-swap accessors.
         /// </summary>
         public event getStatusesCompletedEventHandler getStatusesCompleted {
             add {
-                getStatusesCompletedEventHandler v = this.aa;
-                getStatusesCompletedEventHandler v2;
+                getStatusesCompletedEventHandler current = this.getStatusesCompletedEvent;
+                getStatusesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getStatusesCompletedEventHandler v3 = ((getStatusesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aa, v3, v2);
+                    prior = current;
+                    getStatusesCompletedEventHandler updated = ((getStatusesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getStatusesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             // Removal builds a new list rather than editing the old one, so a thread already
             // holding the previous list still sees all of its handlers.
             remove {
-                getStatusesCompletedEventHandler v = this.aa;
-                getStatusesCompletedEventHandler v2;
+                getStatusesCompletedEventHandler current = this.getStatusesCompletedEvent;
+                getStatusesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getStatusesCompletedEventHandler v3 = ((getStatusesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aa, v3, v2);
+                    prior = current;
+                    getStatusesCompletedEventHandler updated = ((getStatusesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getStatusesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getIssueTypesForProjectCompletedEventHandler ab;
+        private getIssueTypesForProjectCompletedEventHandler getIssueTypesForProjectCompletedEvent;
         /// <summary>
         /// Completion of getIssueTypesForProject. It does not share a field with
         /// getIssueTypesCompleted.
         /// </summary>
         public event getIssueTypesForProjectCompletedEventHandler getIssueTypesForProjectCompleted {
             add {
-                getIssueTypesForProjectCompletedEventHandler v = this.ab;
-                getIssueTypesForProjectCompletedEventHandler v2;
+                getIssueTypesForProjectCompletedEventHandler current = this.getIssueTypesForProjectCompletedEvent;
+                getIssueTypesForProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getIssueTypesForProjectCompletedEventHandler v3 = ((getIssueTypesForProjectCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ab, v3, v2);
+                    prior = current;
+                    getIssueTypesForProjectCompletedEventHandler updated = ((getIssueTypesForProjectCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getIssueTypesForProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getIssueTypesForProjectCompletedEventHandler v = this.ab;
-                getIssueTypesForProjectCompletedEventHandler v2;
+                getIssueTypesForProjectCompletedEventHandler current = this.getIssueTypesForProjectCompletedEvent;
+                getIssueTypesForProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getIssueTypesForProjectCompletedEventHandler v3 = ((getIssueTypesForProjectCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ab, v3, v2);
+                    prior = current;
+                    getIssueTypesForProjectCompletedEventHandler updated = ((getIssueTypesForProjectCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getIssueTypesForProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getProjectRolesCompletedEventHandler ac;
+        private getProjectRolesCompletedEventHandler getProjectRolesCompletedEvent;
         /// <summary>
         /// Completion of getProjectRoles. This event is distinct from getProjectRoleCompleted, and
         /// each has its own field.
         /// </summary>
         public event getProjectRolesCompletedEventHandler getProjectRolesCompleted {
             add {
-                getProjectRolesCompletedEventHandler v = this.ac;
-                getProjectRolesCompletedEventHandler v2;
+                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRolesCompletedEventHandler v3 = ((getProjectRolesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ac, v3, v2);
+                    prior = current;
+                    getProjectRolesCompletedEventHandler updated = ((getProjectRolesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getProjectRolesCompletedEventHandler v = this.ac;
-                getProjectRolesCompletedEventHandler v2;
+                getProjectRolesCompletedEventHandler current = this.getProjectRolesCompletedEvent;
+                getProjectRolesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRolesCompletedEventHandler v3 = ((getProjectRolesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ac, v3, v2);
+                    prior = current;
+                    getProjectRolesCompletedEventHandler updated = ((getProjectRolesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRolesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getProjectRoleCompletedEventHandler ad;
+        private getProjectRoleCompletedEventHandler getProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of getProjectRole, for a single role.
         /// </summary>
         public event getProjectRoleCompletedEventHandler getProjectRoleCompleted {
             add {
-                getProjectRoleCompletedEventHandler v = this.ad;
-                getProjectRoleCompletedEventHandler v2;
+                getProjectRoleCompletedEventHandler current = this.getProjectRoleCompletedEvent;
+                getProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRoleCompletedEventHandler v3 = ((getProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ad, v3, v2);
+                    prior = current;
+                    getProjectRoleCompletedEventHandler updated = ((getProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getProjectRoleCompletedEventHandler v = this.ad;
-                getProjectRoleCompletedEventHandler v2;
+                getProjectRoleCompletedEventHandler current = this.getProjectRoleCompletedEvent;
+                getProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRoleCompletedEventHandler v3 = ((getProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ad, v3, v2);
+                    prior = current;
+                    getProjectRoleCompletedEventHandler updated = ((getProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getProjectRoleActorsCompletedEventHandler ae;
+        private getProjectRoleActorsCompletedEventHandler getProjectRoleActorsCompletedEvent;
         /// <summary>
         /// Completion of getProjectRoleActors. This uses the same accessor pattern.
         /// </summary>
         public event getProjectRoleActorsCompletedEventHandler getProjectRoleActorsCompleted {
             add {
-                getProjectRoleActorsCompletedEventHandler v = this.ae;
-                getProjectRoleActorsCompletedEventHandler v2;
+                getProjectRoleActorsCompletedEventHandler current = this.getProjectRoleActorsCompletedEvent;
+                getProjectRoleActorsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRoleActorsCompletedEventHandler v3 = ((getProjectRoleActorsCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ae, v3, v2);
+                    prior = current;
+                    getProjectRoleActorsCompletedEventHandler updated = ((getProjectRoleActorsCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRoleActorsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getProjectRoleActorsCompletedEventHandler v = this.ae;
-                getProjectRoleActorsCompletedEventHandler v2;
+                getProjectRoleActorsCompletedEventHandler current = this.getProjectRoleActorsCompletedEvent;
+                getProjectRoleActorsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectRoleActorsCompletedEventHandler v3 = ((getProjectRoleActorsCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ae, v3, v2);
+                    prior = current;
+                    getProjectRoleActorsCompletedEventHandler updated = ((getProjectRoleActorsCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectRoleActorsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getDefaultRoleActorsCompletedEventHandler af;
+        private getDefaultRoleActorsCompletedEventHandler getDefaultRoleActorsCompletedEvent;
         /// <summary>
         /// Completion of getDefaultRoleActors, on its own field.
         /// </summary>
         public event getDefaultRoleActorsCompletedEventHandler getDefaultRoleActorsCompleted {
             add {
-                getDefaultRoleActorsCompletedEventHandler v = this.af;
-                getDefaultRoleActorsCompletedEventHandler v2;
+                getDefaultRoleActorsCompletedEventHandler current = this.getDefaultRoleActorsCompletedEvent;
+                getDefaultRoleActorsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getDefaultRoleActorsCompletedEventHandler v3 = ((getDefaultRoleActorsCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.af, v3, v2);
+                    prior = current;
+                    getDefaultRoleActorsCompletedEventHandler updated = ((getDefaultRoleActorsCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultRoleActorsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getDefaultRoleActorsCompletedEventHandler v = this.af;
-                getDefaultRoleActorsCompletedEventHandler v2;
+                getDefaultRoleActorsCompletedEventHandler current = this.getDefaultRoleActorsCompletedEvent;
+                getDefaultRoleActorsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getDefaultRoleActorsCompletedEventHandler v3 = ((getDefaultRoleActorsCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.af, v3, v2);
+                    prior = current;
+                    getDefaultRoleActorsCompletedEventHandler updated = ((getDefaultRoleActorsCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getDefaultRoleActorsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private removeAllRoleActorsByNameAndTypeCompletedEventHandler ag;
+        private removeAllRoleActorsByNameAndTypeCompletedEventHandler removeAllRoleActorsByNameAndTypeCompletedEvent;
         /// <summary>
         /// Completion of removeAllRoleActorsByNameAndType. Its field is separate from the one
         /// behind removeAllRoleActorsByProjectCompleted.
         /// </summary>
         public event removeAllRoleActorsByNameAndTypeCompletedEventHandler removeAllRoleActorsByNameAndTypeCompleted {
             add {
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler v = this.ag;
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler v2;
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler current = this.removeAllRoleActorsByNameAndTypeCompletedEvent;
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeAllRoleActorsByNameAndTypeCompletedEventHandler v3 = ((removeAllRoleActorsByNameAndTypeCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ag, v3, v2);
+                    prior = current;
+                    removeAllRoleActorsByNameAndTypeCompletedEventHandler updated = ((removeAllRoleActorsByNameAndTypeCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeAllRoleActorsByNameAndTypeCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler v = this.ag;
-                removeAllRoleActorsByNameAndTypeCompletedEventHandler v2;
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler current = this.removeAllRoleActorsByNameAndTypeCompletedEvent;
+                removeAllRoleActorsByNameAndTypeCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeAllRoleActorsByNameAndTypeCompletedEventHandler v3 = ((removeAllRoleActorsByNameAndTypeCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ag, v3, v2);
+                    prior = current;
+                    removeAllRoleActorsByNameAndTypeCompletedEventHandler updated = ((removeAllRoleActorsByNameAndTypeCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeAllRoleActorsByNameAndTypeCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private deleteProjectRoleCompletedEventHandler ah;
+        private deleteProjectRoleCompletedEventHandler deleteProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of deleteProjectRole.
         /// </summary>
         public event deleteProjectRoleCompletedEventHandler deleteProjectRoleCompleted {
             add {
-                deleteProjectRoleCompletedEventHandler v = this.ah;
-                deleteProjectRoleCompletedEventHandler v2;
+                deleteProjectRoleCompletedEventHandler current = this.deleteProjectRoleCompletedEvent;
+                deleteProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    deleteProjectRoleCompletedEventHandler v3 = ((deleteProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ah, v3, v2);
+                    prior = current;
+                    deleteProjectRoleCompletedEventHandler updated = ((deleteProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.deleteProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                deleteProjectRoleCompletedEventHandler v = this.ah;
-                deleteProjectRoleCompletedEventHandler v2;
+                deleteProjectRoleCompletedEventHandler current = this.deleteProjectRoleCompletedEvent;
+                deleteProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    deleteProjectRoleCompletedEventHandler v3 = ((deleteProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
+                    prior = current;
+                    deleteProjectRoleCompletedEventHandler updated = ((deleteProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
                     // If the exchange fails, the loop recomputes the removal from the list another
                     // thread just stored, so that thread's change survives.
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ah, v3, v2);
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.deleteProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private updateProjectRoleCompletedEventHandler ai;
+        private updateProjectRoleCompletedEventHandler updateProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of updateProjectRole.
         /// </summary>
         public event updateProjectRoleCompletedEventHandler updateProjectRoleCompleted {
             add {
-                updateProjectRoleCompletedEventHandler v = this.ai;
-                updateProjectRoleCompletedEventHandler v2;
+                updateProjectRoleCompletedEventHandler current = this.updateProjectRoleCompletedEvent;
+                updateProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    updateProjectRoleCompletedEventHandler v3 = ((updateProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ai, v3, v2);
+                    prior = current;
+                    updateProjectRoleCompletedEventHandler updated = ((updateProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.updateProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                updateProjectRoleCompletedEventHandler v = this.ai;
-                updateProjectRoleCompletedEventHandler v2;
+                updateProjectRoleCompletedEventHandler current = this.updateProjectRoleCompletedEvent;
+                updateProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    updateProjectRoleCompletedEventHandler v3 = ((updateProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ai, v3, v2);
+                    prior = current;
+                    updateProjectRoleCompletedEventHandler updated = ((updateProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.updateProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private createProjectRoleCompletedEventHandler aj;
+        private createProjectRoleCompletedEventHandler createProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of createProjectRole.
         /// </summary>
         public event createProjectRoleCompletedEventHandler createProjectRoleCompleted {
             add {
-                createProjectRoleCompletedEventHandler v = this.aj;
-                createProjectRoleCompletedEventHandler v2;
+                createProjectRoleCompletedEventHandler current = this.createProjectRoleCompletedEvent;
+                createProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    createProjectRoleCompletedEventHandler v3 = ((createProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aj, v3, v2);
+                    prior = current;
+                    createProjectRoleCompletedEventHandler updated = ((createProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                createProjectRoleCompletedEventHandler v = this.aj;
-                createProjectRoleCompletedEventHandler v2;
+                createProjectRoleCompletedEventHandler current = this.createProjectRoleCompletedEvent;
+                createProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    createProjectRoleCompletedEventHandler v3 = ((createProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aj, v3, v2);
+                    prior = current;
+                    createProjectRoleCompletedEventHandler updated = ((createProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.createProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private isProjectRoleNameUniqueCompletedEventHandler ak;
+        private isProjectRoleNameUniqueCompletedEventHandler isProjectRoleNameUniqueCompletedEvent;
         /// <summary>
         /// Completion of isProjectRoleNameUnique. This uses the same lock-free subscription.
         /// </summary>
         public event isProjectRoleNameUniqueCompletedEventHandler isProjectRoleNameUniqueCompleted {
             add {
-                isProjectRoleNameUniqueCompletedEventHandler v = this.ak;
-                isProjectRoleNameUniqueCompletedEventHandler v2;
+                isProjectRoleNameUniqueCompletedEventHandler current = this.isProjectRoleNameUniqueCompletedEvent;
+                isProjectRoleNameUniqueCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    isProjectRoleNameUniqueCompletedEventHandler v3 = ((isProjectRoleNameUniqueCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ak, v3, v2);
+                    prior = current;
+                    isProjectRoleNameUniqueCompletedEventHandler updated = ((isProjectRoleNameUniqueCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.isProjectRoleNameUniqueCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                isProjectRoleNameUniqueCompletedEventHandler v = this.ak;
-                isProjectRoleNameUniqueCompletedEventHandler v2;
+                isProjectRoleNameUniqueCompletedEventHandler current = this.isProjectRoleNameUniqueCompletedEvent;
+                isProjectRoleNameUniqueCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    isProjectRoleNameUniqueCompletedEventHandler v3 = ((isProjectRoleNameUniqueCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ak, v3, v2);
+                    prior = current;
+                    isProjectRoleNameUniqueCompletedEventHandler updated = ((isProjectRoleNameUniqueCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.isProjectRoleNameUniqueCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private addActorsToProjectRoleCompletedEventHandler al;
+        private addActorsToProjectRoleCompletedEventHandler addActorsToProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of addActorsToProjectRole. Its field is separate from the one used for
         /// default actors.
         /// </summary>
         public event addActorsToProjectRoleCompletedEventHandler addActorsToProjectRoleCompleted {
             add {
-                addActorsToProjectRoleCompletedEventHandler v = this.al;
-                addActorsToProjectRoleCompletedEventHandler v2;
+                addActorsToProjectRoleCompletedEventHandler current = this.addActorsToProjectRoleCompletedEvent;
+                addActorsToProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    addActorsToProjectRoleCompletedEventHandler v3 = ((addActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.al, v3, v2);
+                    prior = current;
+                    addActorsToProjectRoleCompletedEventHandler updated = ((addActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.addActorsToProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                addActorsToProjectRoleCompletedEventHandler v = this.al;
-                addActorsToProjectRoleCompletedEventHandler v2;
+                addActorsToProjectRoleCompletedEventHandler current = this.addActorsToProjectRoleCompletedEvent;
+                addActorsToProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    addActorsToProjectRoleCompletedEventHandler v3 = ((addActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.al, v3, v2);
+                    prior = current;
+                    addActorsToProjectRoleCompletedEventHandler updated = ((addActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.addActorsToProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private removeActorsFromProjectRoleCompletedEventHandler am;
+        private removeActorsFromProjectRoleCompletedEventHandler removeActorsFromProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of removeActorsFromProjectRole.
         /// </summary>
         public event removeActorsFromProjectRoleCompletedEventHandler removeActorsFromProjectRoleCompleted {
             add {
-                removeActorsFromProjectRoleCompletedEventHandler v = this.am;
-                removeActorsFromProjectRoleCompletedEventHandler v2;
+                removeActorsFromProjectRoleCompletedEventHandler current = this.removeActorsFromProjectRoleCompletedEvent;
+                removeActorsFromProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeActorsFromProjectRoleCompletedEventHandler v3 = ((removeActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.am, v3, v2);
+                    prior = current;
+                    removeActorsFromProjectRoleCompletedEventHandler updated = ((removeActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeActorsFromProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                removeActorsFromProjectRoleCompletedEventHandler v = this.am;
-                removeActorsFromProjectRoleCompletedEventHandler v2;
+                removeActorsFromProjectRoleCompletedEventHandler current = this.removeActorsFromProjectRoleCompletedEvent;
+                removeActorsFromProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeActorsFromProjectRoleCompletedEventHandler v3 = ((removeActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.am, v3, v2);
+                    prior = current;
+                    removeActorsFromProjectRoleCompletedEventHandler updated = ((removeActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeActorsFromProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private addDefaultActorsToProjectRoleCompletedEventHandler an;
+        private addDefaultActorsToProjectRoleCompletedEventHandler addDefaultActorsToProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of addDefaultActorsToProjectRole.
         /// </summary>
         public event addDefaultActorsToProjectRoleCompletedEventHandler addDefaultActorsToProjectRoleCompleted {
             add {
-                addDefaultActorsToProjectRoleCompletedEventHandler v = this.an;
-                addDefaultActorsToProjectRoleCompletedEventHandler v2;
+                addDefaultActorsToProjectRoleCompletedEventHandler current = this.addDefaultActorsToProjectRoleCompletedEvent;
+                addDefaultActorsToProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    addDefaultActorsToProjectRoleCompletedEventHandler v3 = ((addDefaultActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.an, v3, v2);
+                    prior = current;
+                    addDefaultActorsToProjectRoleCompletedEventHandler updated = ((addDefaultActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.addDefaultActorsToProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                addDefaultActorsToProjectRoleCompletedEventHandler v = this.an;
-                addDefaultActorsToProjectRoleCompletedEventHandler v2;
+                addDefaultActorsToProjectRoleCompletedEventHandler current = this.addDefaultActorsToProjectRoleCompletedEvent;
+                addDefaultActorsToProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    addDefaultActorsToProjectRoleCompletedEventHandler v3 = ((addDefaultActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.an, v3, v2);
+                    prior = current;
+                    addDefaultActorsToProjectRoleCompletedEventHandler updated = ((addDefaultActorsToProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.addDefaultActorsToProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private removeDefaultActorsFromProjectRoleCompletedEventHandler ao;
+        private removeDefaultActorsFromProjectRoleCompletedEventHandler removeDefaultActorsFromProjectRoleCompletedEvent;
         /// <summary>
         /// Completion of removeDefaultActorsFromProjectRole.
         /// </summary>
         public event removeDefaultActorsFromProjectRoleCompletedEventHandler removeDefaultActorsFromProjectRoleCompleted {
             add {
-                removeDefaultActorsFromProjectRoleCompletedEventHandler v = this.ao;
-                removeDefaultActorsFromProjectRoleCompletedEventHandler v2;
+                removeDefaultActorsFromProjectRoleCompletedEventHandler current = this.removeDefaultActorsFromProjectRoleCompletedEvent;
+                removeDefaultActorsFromProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeDefaultActorsFromProjectRoleCompletedEventHandler v3 = ((removeDefaultActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ao, v3, v2);
+                    prior = current;
+                    removeDefaultActorsFromProjectRoleCompletedEventHandler updated = ((removeDefaultActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeDefaultActorsFromProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                removeDefaultActorsFromProjectRoleCompletedEventHandler v = this.ao;
-                removeDefaultActorsFromProjectRoleCompletedEventHandler v2;
+                removeDefaultActorsFromProjectRoleCompletedEventHandler current = this.removeDefaultActorsFromProjectRoleCompletedEvent;
+                removeDefaultActorsFromProjectRoleCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    removeDefaultActorsFromProjectRoleCompletedEventHandler v3 = ((removeDefaultActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ao, v3, v2);
+                    prior = current;
+                    removeDefaultActorsFromProjectRoleCompletedEventHandler updated = ((removeDefaultActorsFromProjectRoleCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.removeDefaultActorsFromProjectRoleCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getAssociatedNotificationSchemesCompletedEventHandler ap;
+        private getAssociatedNotificationSchemesCompletedEventHandler getAssociatedNotificationSchemesCompletedEvent;
         /// <summary>
         /// Completion of getAssociatedNotificationSchemes, on its own field.
         /// </summary>
         public event getAssociatedNotificationSchemesCompletedEventHandler getAssociatedNotificationSchemesCompleted {
             add {
-                getAssociatedNotificationSchemesCompletedEventHandler v = this.ap;
-                getAssociatedNotificationSchemesCompletedEventHandler v2;
+                getAssociatedNotificationSchemesCompletedEventHandler current = this.getAssociatedNotificationSchemesCompletedEvent;
+                getAssociatedNotificationSchemesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getAssociatedNotificationSchemesCompletedEventHandler v3 = ((getAssociatedNotificationSchemesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ap, v3, v2);
+                    prior = current;
+                    getAssociatedNotificationSchemesCompletedEventHandler updated = ((getAssociatedNotificationSchemesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getAssociatedNotificationSchemesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getAssociatedNotificationSchemesCompletedEventHandler v = this.ap;
-                getAssociatedNotificationSchemesCompletedEventHandler v2;
+                getAssociatedNotificationSchemesCompletedEventHandler current = this.getAssociatedNotificationSchemesCompletedEvent;
+                getAssociatedNotificationSchemesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getAssociatedNotificationSchemesCompletedEventHandler v3 = ((getAssociatedNotificationSchemesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ap, v3, v2);
+                    prior = current;
+                    getAssociatedNotificationSchemesCompletedEventHandler updated = ((getAssociatedNotificationSchemesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getAssociatedNotificationSchemesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getAssociatedPermissionSchemesCompletedEventHandler aq;
+        private getAssociatedPermissionSchemesCompletedEventHandler getAssociatedPermissionSchemesCompletedEvent;
         /// <summary>
         /// Completion of getAssociatedPermissionSchemes, on its own field.
         /// </summary>
         public event getAssociatedPermissionSchemesCompletedEventHandler getAssociatedPermissionSchemesCompleted {
             add {
-                getAssociatedPermissionSchemesCompletedEventHandler v = this.aq;
-                getAssociatedPermissionSchemesCompletedEventHandler v2;
+                getAssociatedPermissionSchemesCompletedEventHandler current = this.getAssociatedPermissionSchemesCompletedEvent;
+                getAssociatedPermissionSchemesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getAssociatedPermissionSchemesCompletedEventHandler v3 = ((getAssociatedPermissionSchemesCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aq, v3, v2);
+                    prior = current;
+                    getAssociatedPermissionSchemesCompletedEventHandler updated = ((getAssociatedPermissionSchemesCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getAssociatedPermissionSchemesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getAssociatedPermissionSchemesCompletedEventHandler v = this.aq;
-                getAssociatedPermissionSchemesCompletedEventHandler v2;
+                getAssociatedPermissionSchemesCompletedEventHandler current = this.getAssociatedPermissionSchemesCompletedEvent;
+                getAssociatedPermissionSchemesCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getAssociatedPermissionSchemesCompletedEventHandler v3 = ((getAssociatedPermissionSchemesCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.aq, v3, v2);
+                    prior = current;
+                    getAssociatedPermissionSchemesCompletedEventHandler updated = ((getAssociatedPermissionSchemesCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getAssociatedPermissionSchemesCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private deleteProjectCompletedEventHandler ar;
+        private deleteProjectCompletedEventHandler deleteProjectCompletedEvent;
         /// <summary>
         /// Completion of deleteProject. The add and remove accessors must keep using the same
         /// field.
         /// </summary>
         public event deleteProjectCompletedEventHandler deleteProjectCompleted {
             add {
-                deleteProjectCompletedEventHandler v = this.ar;
-                deleteProjectCompletedEventHandler v2;
+                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    deleteProjectCompletedEventHandler v3 = ((deleteProjectCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ar, v3, v2);
+                    prior = current;
+                    deleteProjectCompletedEventHandler updated = ((deleteProjectCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                deleteProjectCompletedEventHandler v = this.ar;
-                deleteProjectCompletedEventHandler v2;
+                deleteProjectCompletedEventHandler current = this.deleteProjectCompletedEvent;
+                deleteProjectCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    deleteProjectCompletedEventHandler v3 = ((deleteProjectCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.ar, v3, v2);
+                    prior = current;
+                    deleteProjectCompletedEventHandler updated = ((deleteProjectCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.deleteProjectCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getProjectByIdCompletedEventHandler at;
+        private getProjectByIdCompletedEventHandler getProjectByIdCompletedEvent;
         /// <summary>
         /// Completion of getProjectById. Its field is separate from the one behind
         /// getProjectByKeyCompleted.
         /// </summary>
         public event getProjectByIdCompletedEventHandler getProjectByIdCompleted {
             add {
-                getProjectByIdCompletedEventHandler v = this.at;
-                getProjectByIdCompletedEventHandler v2;
+                getProjectByIdCompletedEventHandler current = this.getProjectByIdCompletedEvent;
+                getProjectByIdCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectByIdCompletedEventHandler v3 = ((getProjectByIdCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.at, v3, v2);
+                    prior = current;
+                    getProjectByIdCompletedEventHandler updated = ((getProjectByIdCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectByIdCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             remove {
-                getProjectByIdCompletedEventHandler v = this.at;
-                getProjectByIdCompletedEventHandler v2;
+                getProjectByIdCompletedEventHandler current = this.getProjectByIdCompletedEvent;
+                getProjectByIdCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getProjectByIdCompletedEventHandler v3 = ((getProjectByIdCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.at, v3, v2);
+                    prior = current;
+                    getProjectByIdCompletedEventHandler updated = ((getProjectByIdCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getProjectByIdCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
         
-        private getCustomFieldsCompletedEventHandler au;
+        private getCustomFieldsCompletedEventHandler getCustomFieldsCompletedEvent;
         /// <summary>
         /// Completion of getCustomFields. This uses the same compare-and-swap accessors as every
         /// other completion event here.
         /// </summary>
         public event getCustomFieldsCompletedEventHandler getCustomFieldsCompleted {
             add {
-                getCustomFieldsCompletedEventHandler v = this.au;
-                getCustomFieldsCompletedEventHandler v2;
+                getCustomFieldsCompletedEventHandler current = this.getCustomFieldsCompletedEvent;
+                getCustomFieldsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getCustomFieldsCompletedEventHandler v3 = ((getCustomFieldsCompletedEventHandler)(global::System.Delegate.Combine(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.au, v3, v2);
+                    prior = current;
+                    getCustomFieldsCompletedEventHandler updated = ((getCustomFieldsCompletedEventHandler)(global::System.Delegate.Combine(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getCustomFieldsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
             // An unsubscribe that finds no matching handler still completes in one pass, because
             // the unchanged snapshot is exchanged back in.
             remove {
-                getCustomFieldsCompletedEventHandler v = this.au;
-                getCustomFieldsCompletedEventHandler v2;
+                getCustomFieldsCompletedEventHandler current = this.getCustomFieldsCompletedEvent;
+                getCustomFieldsCompletedEventHandler prior;
                 do {
-                    v2 = v;
-                    getCustomFieldsCompletedEventHandler v3 = ((getCustomFieldsCompletedEventHandler)(global::System.Delegate.Remove(v2, value)));
-                    v = global::System.Threading.Interlocked.CompareExchange(ref this.au, v3, v2);
+                    prior = current;
+                    getCustomFieldsCompletedEventHandler updated = ((getCustomFieldsCompletedEventHandler)(global::System.Delegate.Remove(prior, value)));
+                    current = global::System.Threading.Interlocked.CompareExchange(ref this.getCustomFieldsCompletedEvent, updated, prior);
                 }
-                while ((object)v != (object)v2);
+                while ((object)current != (object)prior);
             }
         }
     }

@@ -32,12 +32,12 @@ namespace outlook2jira {
             // With no subscriber, the outcome is dropped silently, including any error or
             // cancellation. Subscribe before calling the Async method, or a failed call leaves no
             // trace.
-            if ((this.cd != null)) {
+            if ((this.addWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into typed event args.
                 // Reading the typed result when Error is set raises that error instead of
                 // returning a value.
-                this.cd(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new addWorklogAndAutoAdjustRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace outlook2jira {
         /// </summary>
         private void OnaddWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
             // If no handler is attached, the returned worklog and any error are both discarded.
-            if ((this.ce != null)) {
+            if ((this.addWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addWorklogAndRetainRemainingEstimateCompletedEvent(this, new addWorklogAndRetainRemainingEstimateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,10 +160,10 @@ namespace outlook2jira {
         /// cancellation flag and the user state.
         /// </summary>
         private void OndeleteWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.deleteWorklogWithNewRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are not forwarded, since the operation returns nothing.
-                this.cf(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogWithNewRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -213,10 +213,10 @@ namespace outlook2jira {
         /// Without a subscriber, a failed delete goes unnoticed in the async path.
         /// </summary>
         private void OndeleteWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.deleteWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No results are available for a void operation.
-                this.cg(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -264,10 +264,10 @@ namespace outlook2jira {
         /// Raised on the captured context when the delete ends.
         /// </summary>
         private void OndeleteWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.deleteWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event carries only error, cancellation and user state.
-                this.ch(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteWorklogAndRetainRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,10 +320,10 @@ namespace outlook2jira {
         /// Raised on the captured context after the update.
         /// </summary>
         private void OnupdateWorklogWithNewRemainingEstimateOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.updateWorklogWithNewRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // A void operation, so no results are passed on.
-                this.ci(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogWithNewRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace outlook2jira {
         /// Errors are lost when no handler is attached.
         /// </summary>
         private void OnupdateWorklogAndAutoAdjustRemainingEstimateOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.updateWorklogAndAutoAdjustRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogAndAutoAdjustRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace outlook2jira {
         /// Raised on the captured context after the update.
         /// </summary>
         private void OnupdateWorklogAndRetainRemainingEstimateOperationCompleted(object arg) {
-            if ((this.ck != null)) {
+            if ((this.updateWorklogAndRetainRemainingEstimateCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ck(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateWorklogAndRetainRemainingEstimateCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -479,9 +479,9 @@ namespace outlook2jira {
         /// Typed event args expose the worklog array from Results.
         /// </summary>
         private void OngetWorklogsOperationCompleted(object arg) {
-            if ((this.cl != null)) {
+            if ((this.getWorklogsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cl(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWorklogsCompletedEvent(this, new getWorklogsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -534,9 +534,9 @@ namespace outlook2jira {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToCreateWorklogOperationCompleted(object arg) {
-            if ((this.cm != null)) {
+            if ((this.hasPermissionToCreateWorklogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cm(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPermissionToCreateWorklogCompletedEvent(this, new hasPermissionToCreateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -587,9 +587,9 @@ namespace outlook2jira {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToDeleteWorklogOperationCompleted(object arg) {
-            if ((this.cn != null)) {
+            if ((this.hasPermissionToDeleteWorklogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cn(this, new hasPermissionToDeleteWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPermissionToDeleteWorklogCompletedEvent(this, new hasPermissionToDeleteWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -640,9 +640,9 @@ namespace outlook2jira {
         /// Typed event args read the flag from Results.
         /// </summary>
         private void OnhasPermissionToUpdateWorklogOperationCompleted(object arg) {
-            if ((this.co != null)) {
+            if ((this.hasPermissionToUpdateWorklogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.co(this, new hasPermissionToUpdateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.hasPermissionToUpdateWorklogCompletedEvent(this, new hasPermissionToUpdateWorklogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -695,9 +695,9 @@ namespace outlook2jira {
         /// Typed event args read the date from Results.
         /// </summary>
         private void OngetResolutionDateByKeyOperationCompleted(object arg) {
-            if ((this.cp != null)) {
+            if ((this.getResolutionDateByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cp(this, new getResolutionDateByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResolutionDateByKeyCompletedEvent(this, new getResolutionDateByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -749,9 +749,9 @@ namespace outlook2jira {
         /// Typed event args read the date from Results.
         /// </summary>
         private void OngetResolutionDateByIdOperationCompleted(object arg) {
-            if ((this.cq != null)) {
+            if ((this.getResolutionDateByIdCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cq(this, new getResolutionDateByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResolutionDateByIdCompletedEvent(this, new getResolutionDateByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -803,9 +803,9 @@ namespace outlook2jira {
         /// Typed event args read the count from Results.
         /// </summary>
         private void OngetIssueCountForFilterOperationCompleted(object arg) {
-            if ((this.cr != null)) {
+            if ((this.getIssueCountForFilterCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cr(this, new getIssueCountForFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIssueCountForFilterCompletedEvent(this, new getIssueCountForFilterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -325,9 +325,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetConfigurationOperationCompleted(object arg) {
-            if ((this.r != null)) {
+            if ((this.getConfigurationCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.r(this, new getConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getConfigurationCompletedEvent(this, new getConfigurationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -402,9 +402,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OncreateProjectOperationCompleted(object arg) {
-            if ((this.s != null)) {
+            if ((this.createProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s(this, new createProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createProjectCompletedEvent(this, new createProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -454,9 +454,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OnupdateProjectOperationCompleted(object arg) {
-            if ((this.u != null)) {
+            if ((this.updateProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.u(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateProjectCompletedEvent(this, new updateProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -506,9 +506,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectByKeyOperationCompleted(object arg) {
-            if ((this.v != null)) {
+            if ((this.getProjectByKeyCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.v(this, new getProjectByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectByKeyCompletedEvent(this, new getProjectByKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -556,11 +556,11 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OnremoveAllRoleActorsByProjectOperationCompleted(object arg) {
-            if ((this.w != null)) {
+            if ((this.removeAllRoleActorsByProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // There is no return value, so AsyncCompletedEventArgs carries only the error, the
                 // cancel flag and the state.
-                this.w(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.removeAllRoleActorsByProjectCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -606,9 +606,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetPrioritiesOperationCompleted(object arg) {
-            if ((this.x != null)) {
+            if ((this.getPrioritiesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x(this, new getPrioritiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getPrioritiesCompletedEvent(this, new getPrioritiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -654,9 +654,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetResolutionsOperationCompleted(object arg) {
-            if ((this.y != null)) {
+            if ((this.getResolutionsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y(this, new getResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getResolutionsCompletedEvent(this, new getResolutionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -702,9 +702,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetIssueTypesOperationCompleted(object arg) {
-            if ((this.z != null)) {
+            if ((this.getIssueTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.z(this, new getIssueTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIssueTypesCompletedEvent(this, new getIssueTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -750,9 +750,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetStatusesOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.getStatusesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new getStatusesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStatusesCompletedEvent(this, new getStatusesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -802,9 +802,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetIssueTypesForProjectOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.getIssueTypesForProjectCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new getIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getIssueTypesForProjectCompletedEvent(this, new getIssueTypesForProjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -850,9 +850,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectRolesOperationCompleted(object arg) {
-            if ((this.ac != null)) {
+            if ((this.getProjectRolesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ac(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectRolesCompletedEvent(this, new getProjectRolesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -902,9 +902,9 @@ namespace outlook2jira {
         /// Without a subscriber the outcome, including failures, is not observed anywhere.
         /// </summary>
         private void OngetProjectRoleOperationCompleted(object arg) {
-            if ((this.ad != null)) {
+            if ((this.getProjectRoleCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ad(this, new getProjectRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProjectRoleCompletedEvent(this, new getProjectRoleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
